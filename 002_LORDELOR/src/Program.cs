@@ -1,0 +1,28 @@
+using BaseData;
+using LORDELOR.Properties;
+using System;
+using System.Windows.Forms;
+
+
+namespace LORDELOR
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles must be enabled before any form is created.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            FrmLogin frmlogin = new FrmLogin();
+            Frm多功能表 mf = new Frm多功能表();
+            Frm电压电流 MA = new Frm电压电流();
+
+            // The modal dialog runs the message loop. The application ends when this form closes.
+            mf.ShowDialog();
+        }
+    }
+}
