@@ -1528,6 +1528,7 @@ namespace BaseData
                     values[i] = (short)(values[i] << 8);
                     values[i] += byteValues[2 * i + 1];
                 }
+                return (true);
             }
 
             return (false);
@@ -1546,6 +1547,7 @@ namespace BaseData
                     uvalues[i] <<= 8;
                     uvalues[i] += byteValues[2 * i + 1];
                 }
+                return (true);
             }
 
             return (false);

@@ -1611,8 +1611,8 @@ namespace BaseData
         }
 
         /// <summary>
-        /// The frame is built with function code 0x03, and the reply is accepted only when it
-        /// echoes 0x03.
+        /// The frame is built with function code 0x04, and the reply is accepted only when it
+        /// echoes 0x04.
         /// </summary>
         public bool SendFc04(string strDeviceAddress, string strStart, int iregisters, ref short[] values)
         {
@@ -1625,7 +1625,7 @@ namespace BaseData
                 byte[] message = new byte[8];
                 byte[] response = new byte[5 + (2 * Registers)];      //缓冲 
                 //构造消息帧
-                BuildMessage(bDeviceAddress, (byte)0x03, start, Registers, ref message);
+                BuildMessage(bDeviceAddress, (byte)0x04, start, Registers, ref message);
                 //发送数据
                 int Length = 0;
                 try
@@ -1650,7 +1650,7 @@ namespace BaseData
                 //分析响应命令
                 if (CheckResponse(response))
                 {
-                    if (response[1] == 0x03)
+                    if (response[1] == 0x04)
                     {
                         for (int i = 0; i < (response.Length - 5) / 2; i++)
                         {
@@ -1680,7 +1680,7 @@ namespace BaseData
             }
         }
         /// <summary>
-        /// The request and the accepted reply function code are both 0x03, as in the signed
+        /// The request and the accepted reply function code are both 0x04, as in the signed
         /// overload above.
         /// </summary>
         public bool SendFc04(string strDeviceAddress, string strStart, int iregisters, ref ushort[] uvalues)
@@ -1694,7 +1694,7 @@ namespace BaseData
                 byte[] message = new byte[8];
                 byte[] response = new byte[5 + (2 * Registers)];      //缓冲 
                 //构造消息帧
-                BuildMessage(bDeviceAddress, (byte)0x03, start, Registers, ref message);
+                BuildMessage(bDeviceAddress, (byte)0x04, start, Registers, ref message);
                 //发送数据
                 int Length = 0;
                 try
@@ -1719,7 +1719,7 @@ namespace BaseData
                 //分析响应命令
                 if (CheckResponse(response))
                 {
-                    if (response[1] == 0x03)
+                    if (response[1] == 0x04)
                     {
                         for (int i = 0; i < (response.Length - 5) / 2; i++)
                         {
@@ -1749,7 +1749,7 @@ namespace BaseData
             }
         }
         /// <summary>
-        /// The request and the accepted reply function code are both 0x03. The raw data bytes are
+        /// The request and the accepted reply function code are both 0x04. The raw data bytes are
         /// copied as in the byte version of SendFc03.
         /// </summary>
         public bool SendFc04(string strDeviceAddress, string strStart, int iregisters, ref byte[] values)
@@ -1763,7 +1763,7 @@ namespace BaseData
                 byte[] message = new byte[8];
                 byte[] response = new byte[5 + (2 * Registers)];      //缓冲 
                 //构造消息帧
-                BuildMessage(bDeviceAddress, (byte)0x03, start, Registers, ref message);
+                BuildMessage(bDeviceAddress, (byte)0x04, start, Registers, ref message);
 
                 //发送数据
                 int Length = 0;
@@ -1789,7 +1789,7 @@ namespace BaseData
                 //分析响应命令
                 if (CheckResponse(response))
                 {
-                    if (response[1] == 0x03)
+                    if (response[1] == 0x04)
                     {
                         for (int i = 3; i < response.Length - 2; i++)
                         {
@@ -2498,6 +2498,30 @@ namespace BaseData
             catch (Exception ex)
             {
                 modbusStatus = ex.Message;
+                return false;
+            }
+        }
+        /// <summary>
+        /// Send-only calibration frame on a private connection to strIP:iPort, closed afterwards,
+        /// like the other IP overloads.
+        /// </summary>
+        public bool SendCalibration(string strIP, int iPort, byte[] message)
+        {
+            try
+            {
+                sc = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                sc.ReceiveTimeout = sc.SendTimeout = iTimeOut;
+                Thread.Sleep(iConnectBeginWait);
+                sc.Connect(IPAddress.Parse(strIP), iPort);
+                bool booResult = SendCalibration(message);
+                sc.Disconnect(false);
+                sc.Close();
+                sc = null;
+                return booResult;
+            }
+            catch (Exception ex)
+            {
+                modbusStatus = "Error in Write event: " + ex.Message;
                 return false;
             }
         }

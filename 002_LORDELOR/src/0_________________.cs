@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using FarPoint.Win.Spread;
 using System.ComponentModel.Design;
-using LORDELOR.DAO;
 using LORDELOR;
 using System.Windows.Forms;
 using FarPoint.Win.Spread.CellType;

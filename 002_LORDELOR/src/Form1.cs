@@ -11,9 +11,6 @@ using System.Drawing.Printing;
 using FarPoint.Win.Spread.Print;
 using FarPoint.Win.Spread.Model;
 
-using LORDELOR.CommClass;
-using LORDELOR.MeterCommClass;
-using LORDELOR.Configuration;
 
 namespace LORDELOR
 {

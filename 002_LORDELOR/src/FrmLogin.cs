@@ -152,7 +152,7 @@ namespace LORDELOR
                 // Clearing and rebuilding the tree drops the current selection without raising
                 // AfterSelect, so the last chosen meter type and flag are kept.
                 treeView1.Nodes.Clear();
-                TreeNode[] treenodes = { treeNode4 };
+                TreeNode[] treenodes = { treeNode4, treeNode5, treeNode6 };
                 treeView1.Nodes.AddRange(treenodes);
             }
             catch (Exception ee)

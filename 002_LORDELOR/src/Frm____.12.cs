@@ -182,7 +182,6 @@ namespace LORDELOR
         string strMsg = "";
         bool dataReady = false;
 
-        private IContainer components = null;
        
         public Frm电压电流()
         {

@@ -251,7 +251,7 @@ namespace LORDELOR
                     timer_Refresh.Enabled = true;
                     gbx_Port.Enabled = false;
 
-                    btn_OpenPort.Text = languageIni.ReadValue("Meter", " TurnOffSerialPort");//关闭串口按钮
+                    btn_OpenPort.Text = languageIni.ReadValue("Meter", "TurnOffSerialPort");//关闭串口按钮
                     grp_Select.Enabled = grp_Show.Enabled = true;
 
                 }  

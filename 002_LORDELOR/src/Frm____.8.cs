@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using BaseData;
 using LORDELOR;
-using LORDELOR.Control;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 namespace LORDELOR

@@ -69,7 +69,7 @@ namespace LORDELOR
         /// interleave on the same link.
         /// </summary>
         public static BaseData.Modbus mdbs = new Modbus();
-        public static BaseData.ModbusTCPIP mdbsTcpIP = new ModbusTCPIP();
+        public static BaseData.ModbusTcpClient mdbsTcpIP = new ModbusTcpClient();
 
         /// <summary>Set语言字体</summary>
         public static void ChangeFont(string strLanguage, Control C)

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using BaseData;
-using SysFun = Language.cls_System.cls_Fun;
 
 namespace LORDELOR
 {

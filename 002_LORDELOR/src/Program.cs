@@ -18,11 +18,20 @@ namespace LORDELOR
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             FrmLogin frmlogin = new FrmLogin();
-            Frm多功能表 mf = new Frm多功能表();
-            Frm电压电流 MA = new Frm电压电流();
-
-            // The modal dialog runs the message loop. The application ends when this form closes.
-            mf.ShowDialog();
+            if (frmlogin.ShowDialog() != DialogResult.OK)
+                return;
+            // The login picks the meter; each modal dialog runs the message loop, and the
+            // application ends when it closes.
+            if (GlobalClass.MeterType == "LNF多功能表")
+            {
+                Frm多功能表 mf = new Frm多功能表();
+                mf.ShowDialog();
+            }
+            else
+            {
+                Frm电压电流 MA = new Frm电压电流();
+                MA.ShowDialog();
+            }
         }
     }
 }

@@ -17,7 +17,6 @@ using FarPoint.Win;
 using FarPoint.Win.Spread.Design;
 
 using BaseData;
-using Kadecas_2;
 using Language;
 
 

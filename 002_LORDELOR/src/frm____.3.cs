@@ -58,7 +58,7 @@ namespace LORDELOR
                         gbx_Port.Enabled = false;
                         // The key here has a leading space, so it must match the ini entry
                         // exactly.
-                        btn_OpenPort.Text = ini.ReadValue("Meter", " TurnOffSerialPort");
+                        btn_OpenPort.Text = ini.ReadValue("Meter", "TurnOffSerialPort");
                         grp_Show.Enabled = grp_Select.Enabled = true;
 
                     }

@@ -2,7 +2,7 @@ using FarPoint.Win;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PowerMeter
+namespace LORDELOR
 {
     public partial class Frm多功能表 : Form
     {

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Tests.Harness
+{
+    /// <summary>
+    /// One long-lived UI thread with a message loop, as the program has, on which the tests build
+    /// and drive the forms. Message boxes the forms show are answered OK and their texts kept.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly Control host;
+        static readonly List<string> messages = new List<string>();
+        static readonly FieldInfo messageText =
+            typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)?.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        static Ui()
+        {
+            Control created = null;
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                created = new Control();
+                created.CreateControl();
+                var closer = new System.Windows.Forms.Timer { Interval = 50 };
+                closer.Tick += (s, e) => CloseMessageBoxes();
+                closer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            host = created;
+        }
+
+        static void CloseMessageBoxes()
+        {
+            foreach (Form f in new List<Form>(EnumerateForms()))
+            {
+                if (messageText == null || f.GetType().DeclaringType != typeof(MessageBox))
+                    continue;
+                lock (messages)
+                    messages.Add((string)messageText.GetValue(f));
+                f.DialogResult = DialogResult.OK;
+                f.Close();
+            }
+        }
+
+        static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form f in Application.OpenForms)
+                yield return f;
+        }
+
+        public static T Run<T>(Func<T> f)
+        {
+            return (T)host.Invoke(f);
+        }
+
+        public static void Run(Action a)
+        {
+            host.Invoke(a);
+        }
+
+        /// <summary>Starts an action on the UI thread without waiting (for modal dialogs).</summary>
+        public static void Post(Action a)
+        {
+            host.BeginInvoke(a);
+        }
+
+        /// <summary>Takes the texts of the message boxes shown since the last call.</summary>
+        public static List<string> TakeMessages()
+        {
+            Thread.Sleep(150);
+            lock (messages)
+            {
+                var taken = new List<string>(messages);
+                messages.Clear();
+                return taken;
+            }
+        }
+
+        /// <summary>Calls a form's private handler, as the control it is hooked to would.</summary>
+        public static void Click(object form, string handler, EventArgs e = null)
+        {
+            Run(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Invoke(form, new object[] { form, e ?? EventArgs.Empty }));
+        }
+
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Waits up to the timeout until the condition, read on the UI thread, holds.</summary>
+        public static bool WaitFor(Func<bool> condition, int timeoutMs = 5000)
+        {
+            var end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
+            {
+                if (Run(condition))
+                    return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+    }
+}
