@@ -1275,8 +1275,8 @@ namespace BaseData
                 0x00,//信息体地址
                 0x00,
                 0x00,
-                (byte)BaseData.Int16LToUShort(iMillisecond),//毫秒
-		        (byte)BaseData.Int16HToUShort(iMillisecond),
+                (byte)BaseData.Int16LToUShort(iSecond * 1000 + iMillisecond),//秒*1000+毫秒
+                (byte)BaseData.Int16HToUShort(iSecond * 1000 + iMillisecond),
                 (byte)iMinute,//分钟
                 (byte)iHour,//小时
                 Convert.ToByte(Convert.ToString(iWeek,2) + Convert.ToString(iDay,2).PadLeft(5,'0'), 2),//周 + 天
@@ -1766,7 +1766,6 @@ namespace BaseData
                 bSend_Control_Write[15 + i * 3 + 0] = bValue[i * 2 + 0];
                 bSend_Control_Write[15 + i * 3 + 1] = bValue[i * 2 + 1];
             }
-            bSend_Control_Write[bSend_Control_Write.Length - 3] = 0x00;
 
             /*发送控制字*/
             blControl_Set = false;

@@ -92,6 +92,20 @@ namespace Tests.Harness
                 .Invoke(form, new object[] { form, e ?? EventArgs.Empty }));
         }
 
+        /// <summary>The open form of that name, or null.</summary>
+        public static Form OpenForm(string name)
+        {
+            foreach (Form f in EnumerateForms())
+                if (f.GetType().Name == name)
+                    return f;
+            return null;
+        }
+
+        public static T Static<T>(string type, string name)
+        {
+            return (T)typeof(LORDELOR.FrmLogin).Assembly.GetType(type).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
+        }
+
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);

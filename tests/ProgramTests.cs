@@ -1,0 +1,92 @@
+using System;
+using System.Configuration;
+using System.Reflection;
+using System.Windows.Forms;
+using Tests.Harness;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The start: the login, then the chosen meter's form, and the login's language menu.</summary>
+    [Collection("Meter")]
+    public class ProgramTests
+    {
+        static readonly Assembly program = typeof(LORDELOR.FrmLogin).Assembly;
+
+        /// <summary>Runs Program.Main on the UI thread, as the program starts, and waits for the login.</summary>
+        static Form StartProgram()
+        {
+            var main = program.GetType("LORDELOR.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            Ui.Post(() => main.Invoke(null, null));
+            Form login = null;
+            Assert.True(Ui.WaitFor(() => (login = Ui.OpenForm("FrmLogin")) != null));
+            return login;
+        }
+
+        [Theory]
+        [InlineData(0, "Frm多功能表", "LNF多功能表")]
+        [InlineData(1, "Frm电压电流", "LNF电流表")]
+        [InlineData(2, "Frm电压电流", "LNF电压表")]
+        public void LoginOpensTheChosenMetersForm(int node, string formName, string meterType)
+        {
+            var login = StartProgram();
+            Ui.Run(() =>
+            {
+                var tree = Ui.Field<TreeView>(login, "treeView1");
+                Assert.Equal(3, tree.Nodes.Count);
+                tree.SelectedNode = tree.Nodes[node];
+                Ui.Field<Button>(login, "btn_Login").PerformClick();
+            });
+            Form meter = null;
+            Assert.True(Ui.WaitFor(() => (meter = Ui.OpenForm(formName)) != null, 20000));
+            Assert.Equal(meterType, Ui.Static<string>("LORDELOR.GlobalClass", "MeterType"));
+            Assert.True(Ui.Run(() => meter.Visible && Ui.Field<Control>(meter, "btn_OpenPort").Visible));
+            Assert.Equal(new Language.Ini("zh-CN").ReadValue("Meter", "OpenSerialPort"), Ui.Run(() => Ui.Field<Button>(meter, "btn_OpenPort").Text));
+            Ui.Run(() => meter.Close());
+            Assert.True(Ui.WaitFor(() => Ui.OpenForm(formName) == null));
+        }
+
+        /// <summary>The login as the program builds it, shown on the UI thread.</summary>
+        static Form ShowLogin()
+        {
+            return Ui.Run(() =>
+            {
+                var login = new LORDELOR.FrmLogin();
+                login.Show();
+                return (Form)login;
+            });
+        }
+
+        [Fact]
+        public void LoginWithoutAMeterAsksForOne()
+        {
+            var login = ShowLogin();
+            Ui.TakeMessages();
+            Ui.Run(() => Ui.Field<Button>(login, "btn_Login").PerformClick());
+            Assert.Contains(new Language.Ini("zh-CN").ReadValue("Login", "NoMeterSelected"), Ui.TakeMessages());
+            Assert.True(Ui.Run(() => login.Visible));
+            Ui.Run(() => login.Close());
+        }
+
+        [Fact]
+        public void LanguageMenuWritesTheConfigAndChangesTheTexts()
+        {
+            var login = ShowLogin();
+            try
+            {
+                Ui.Run(() => Ui.Field<ToolStripMenuItem>(login, "TSMI_EN").PerformClick());
+                var en = new Language.Ini("en-US");
+                Assert.Equal(en.ReadValue("Login", "LogInToTheSystem"), Ui.Run(() => Ui.Field<Button>(login, "btn_Login").Text));
+                Assert.Equal(en.ReadValue("Login", "LORDELORVoltmeter"), Ui.Run(() => Ui.Field<TreeView>(login, "treeView1").Nodes[2].Text));
+                var saved = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                Assert.Equal("en-US", saved.AppSettings.Settings["Language"].Value);
+            }
+            finally
+            {
+                Ui.Run(() => Ui.Field<ToolStripMenuItem>(login, "TSMI_CN").PerformClick());
+                Ui.Run(() => login.Close());
+            }
+            Assert.Equal("zh-CN", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Language"].Value);
+        }
+    }
+}
