@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Reflection;
 using System.Windows.Forms;
 using Tests.Harness;
 using Xunit;
@@ -11,34 +10,14 @@ namespace Tests
     [Collection("Meter")]
     public class ProgramTests
     {
-        static readonly Assembly program = typeof(LORDELOR.FrmLogin).Assembly;
-
-        /// <summary>Runs Program.Main on the UI thread, as the program starts, and waits for the login.</summary>
-        static Form StartProgram()
-        {
-            var main = program.GetType("LORDELOR.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            Ui.Post(() => main.Invoke(null, null));
-            Form login = null;
-            Assert.True(Ui.WaitFor(() => (login = Ui.OpenForm("FrmLogin")) != null));
-            return login;
-        }
-
         [Theory]
         [InlineData(0, "Frm多功能表", "LNF多功能表")]
         [InlineData(1, "Frm电压电流", "LNF电流表")]
         [InlineData(2, "Frm电压电流", "LNF电压表")]
         public void LoginOpensTheChosenMetersForm(int node, string formName, string meterType)
         {
-            var login = StartProgram();
-            Ui.Run(() =>
-            {
-                var tree = Ui.Field<TreeView>(login, "treeView1");
-                Assert.Equal(3, tree.Nodes.Count);
-                tree.SelectedNode = tree.Nodes[node];
-                Ui.Field<Button>(login, "btn_Login").PerformClick();
-            });
-            Form meter = null;
-            Assert.True(Ui.WaitFor(() => (meter = Ui.OpenForm(formName)) != null, 20000));
+            var meter = Ui.StartProgram(node);
+            Assert.Equal(formName, meter.GetType().Name);
             Assert.Equal(meterType, Ui.Static<string>("LORDELOR.GlobalClass", "MeterType"));
             Assert.True(Ui.Run(() => meter.Visible && Ui.Field<Control>(meter, "btn_OpenPort").Visible));
             Assert.Equal(new Language.Ini("zh-CN").ReadValue("Meter", "OpenSerialPort"), Ui.Run(() => Ui.Field<Button>(meter, "btn_OpenPort").Text));

@@ -92,6 +92,29 @@ namespace Tests.Harness
                 .Invoke(form, new object[] { form, e ?? EventArgs.Empty }));
         }
 
+        /// <summary>
+        /// Runs Program.Main on the UI thread, as the program starts, picks the login's tree node
+        /// (0 multifunction, 1 ammeter, 2 voltmeter), logs in and returns the meter form that opens.
+        /// </summary>
+        public static Form StartProgram(int node)
+        {
+            var main = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            Post(() => main.Invoke(null, null));
+            Form login = null;
+            if (!WaitFor(() => (login = OpenForm("FrmLogin")) != null))
+                throw new InvalidOperationException("the login did not open");
+            Run(() =>
+            {
+                var tree = Field<TreeView>(login, "treeView1");
+                tree.SelectedNode = tree.Nodes[node];
+                Field<Button>(login, "btn_Login").PerformClick();
+            });
+            Form meter = null;
+            if (!WaitFor(() => (meter = OpenForm(node == 0 ? "Frm多功能表" : "Frm电压电流")) != null && meter.Visible, 20000))
+                throw new InvalidOperationException("the meter form did not open");
+            return meter;
+        }
+
         /// <summary>The open form of that name, or null.</summary>
         public static Form OpenForm(string name)
         {
