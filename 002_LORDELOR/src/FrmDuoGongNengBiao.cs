@@ -593,7 +593,6 @@ namespace LORDELOR
             dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.UserDefinedFormat = "yyyy-MM-dd\u00A0HH:mm:ss";
 
             this.fp_Other_Sheet1.Cells.Get(8, 0).CellType = dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(8, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType13 = new FarPoint.Win.Spread.CellType.ButtonCellType();

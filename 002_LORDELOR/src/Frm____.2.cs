@@ -37,7 +37,7 @@ namespace LORDELOR
                 lbl_ReadTimeOut.Text = ini.ReadValue("Meter", "ReadTimeout");
                 label1.Text = ini.ReadValue("Meter", "MeterAddress");
                 btn_SerachPort.Text = ini.ReadValue("Meter", "SearchSerialPort");
-                btn_OpenPort.Text = ini.ReadValue("Meter", "OpenSerialPort");
+                btn_OpenPort.Text = ini.ReadValue("Meter", GlobalClass.mdbs.IsOpen() ? "TurnOffSerialPort" : "OpenSerialPort");
                 statusLabelPort.Text = ini.ReadValue("Meter", "Status")+ ":";
                 statusLabelInfo.Text = ini.ReadValue("Meter", "InstrumentVersion") + "：                                   ";
                 statusLabelConnection.Text ="COM1/ 9600bps / n.8.1   "+ ini.ReadValue("Meter", "CommunicationStatus") ;
@@ -55,10 +55,10 @@ namespace LORDELOR
                 treeNode184.Text = ini.ReadValue("Meter", "IntegralRateElectricEnergy");
                 treeNode185.Nodes.Clear();
                 // A fresh parent node is built here rather than renamed in place. The old node's
-                // children are cleared first, which detaches treeNode182 and treeNode183 so they
+                // children are cleared first, which detaches treeNode182 to treeNode184 so they
                 // can be handed to the new parent. Without the Clear they would already belong to
                 // a node when passed to the constructor.
-                treeNode185 = new TreeNode(ini.ReadValue("Meter", "EE"), new System.Windows.Forms.TreeNode[] { treeNode182, treeNode183});
+                treeNode185 = new TreeNode(ini.ReadValue("Meter", "EE"), new System.Windows.Forms.TreeNode[] { treeNode182, treeNode183, treeNode184});
                 // The node name is set again because the new TreeNode starts with an empty Name.
                 // Any lookup by the name "Energy" depends on this line.
                 treeNode185.Name = "Energy";
@@ -283,9 +283,9 @@ namespace LORDELOR
                 comboBoxCellType50.ButtonAlign = ButtonAlign.Right;//向右弹出
                 comboBoxCellType50.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;//索引改大小写失效
                 // The index prefixes run from 0 to 20 and must match each item's position, because
-                // the cell stores the index. Entries 9 to 14 and 15 to 20 are built from the same
-                // labels, so they show identical text while storing different indices.
-                comboBoxCellType50.Items = new string[] { "0:"+ini.ReadValue("Meter", "Ep+"), "1:"+ini.ReadValue("Meter", "Ep-"), "2:"+ini.ReadValue("Meter", "Eq+"), "3:"+ini.ReadValue("Meter", "Eq-"), "4:"+ini.ReadValue("Meter", "ES"), "5:" + ini.ReadValue("Meter", "EqQuadrant1"), "6:" + ini.ReadValue("Meter", "EqQuadrant2"), "7:"+ini.ReadValue("Meter", "EqQuadrant3"), "8:" + ini.ReadValue("Meter", "EqQuadrant4"), "9:L1 "+ ini.ReadValue("Meter", "Ep+"), "10:L2 "+ ini.ReadValue("Meter", "Ep+"), "11:L3 "+ ini.ReadValue("Meter", "Ep+"), "12:L1 "+ ini.ReadValue("Meter", "Ep-"), "13:L2 "+ ini.ReadValue("Meter", "Ep-"), "14:L3 "+ ini.ReadValue("Meter", "Ep-"), "15:L1 "+ ini.ReadValue("Meter", "Ep+"), "16:L2 "+ ini.ReadValue("Meter", "Ep+"), "17:L3 "+ ini.ReadValue("Meter", "Ep+"), "18:L1 "+ ini.ReadValue("Meter", "Ep-"), "19:L2 "+ ini.ReadValue("Meter", "Ep-"), "20:L3 "+ ini.ReadValue("Meter", "Ep-") };
+                // the cell stores the index. Entries 9 to 14 are the per-phase active energies and
+                // 15 to 20 the per-phase reactive energies, as in the designer's list.
+                comboBoxCellType50.Items = new string[] { "0:"+ini.ReadValue("Meter", "Ep+"), "1:"+ini.ReadValue("Meter", "Ep-"), "2:"+ini.ReadValue("Meter", "Eq+"), "3:"+ini.ReadValue("Meter", "Eq-"), "4:"+ini.ReadValue("Meter", "ES"), "5:" + ini.ReadValue("Meter", "EqQuadrant1"), "6:" + ini.ReadValue("Meter", "EqQuadrant2"), "7:"+ini.ReadValue("Meter", "EqQuadrant3"), "8:" + ini.ReadValue("Meter", "EqQuadrant4"), "9:L1 "+ ini.ReadValue("Meter", "Ep+"), "10:L2 "+ ini.ReadValue("Meter", "Ep+"), "11:L3 "+ ini.ReadValue("Meter", "Ep+"), "12:L1 "+ ini.ReadValue("Meter", "Ep-"), "13:L2 "+ ini.ReadValue("Meter", "Ep-"), "14:L3 "+ ini.ReadValue("Meter", "Ep-"), "15:L1 "+ ini.ReadValue("Meter", "Eq+"), "16:L2 "+ ini.ReadValue("Meter", "Eq+"), "17:L3 "+ ini.ReadValue("Meter", "Eq+"), "18:L1 "+ ini.ReadValue("Meter", "Eq-"), "19:L2 "+ ini.ReadValue("Meter", "Eq-"), "20:L3 "+ ini.ReadValue("Meter", "Eq-") };
                 // Only column 4 of the freeze sheet gets the drop-down list here, while columns 0
                 // and 2 keep their existing cell types.
                 for (int i = 0; i < 18; i++)

@@ -471,8 +471,8 @@
 
                                 // Each slot's type decides how many bytes of val_ZiDingYiRead it
                                 // uses. "float" and "long" take 4 bytes and also fill the next
-                                // slot, which is skipped. "int" and "byte" take 2 bytes. A type
-                                // string that matches no case leaves k and the cell unchanged.
+                                // slot, which is skipped. "int", "uint" and "byte" take 2 bytes. A
+                                // type string that matches no case leaves k and the cell unchanged.
                                 switch (GlobalClass.ZiDingYiType[i])
                                 {
                                     case "float":
@@ -519,6 +519,10 @@
                                         break;
                                     case "int":
                                         fp_ZiDingYiRead.Sheets[0].Cells[firstrow, col].Value = BaseData.BaseData.ByteToInt16(val_ZiDingYiRead, k); ;
+                                        k = k + 2;
+                                        break;
+                                    case "uint":
+                                        fp_ZiDingYiRead.Sheets[0].Cells[firstrow, col].Value = BaseData.BaseData.ByteToUInt16(val_ZiDingYiRead, k);
                                         k = k + 2;
                                         break;
                                     case "byte":

@@ -408,7 +408,7 @@ namespace LORDELOR
                     case "RateSet":
                         {
                             byte[] dataB96 = new byte[1 + 1 + 1 + 1];
-                            byte[] dataCBA = new byte[2 * 3 * 6];
+                            byte[] dataCBA = new byte[3 * 6];
 
                             isFactoryMode = false;
 
@@ -455,7 +455,7 @@ namespace LORDELOR
                                 else
                                 {
                                     System.Windows.Forms.MessageBox.Show(ini.ReadValue("Set", "YSJCQDFWW"));
-                                    break;
+                                    return;
                                 }
 
                                 if (Convert.ToUInt16(fp_ZiDingYi.Sheets[0].Cells[i, 3].Value.ToString(), 16) <= 0xfff)
@@ -463,7 +463,7 @@ namespace LORDELOR
                                 else
                                 {
                                     System.Windows.Forms.MessageBox.Show(ini.ReadValue("Set", "YSJCQDFWW"));
-                                    break;
+                                    return;
                                 }
                             }
 

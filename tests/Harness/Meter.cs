@@ -90,6 +90,7 @@ namespace Tests.Harness
     {
         public void Dispose()
         {
+            Ui.Shutdown();
             Meter.Stop();
         }
     }

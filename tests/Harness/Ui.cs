@@ -13,6 +13,7 @@ namespace Tests.Harness
     public static class Ui
     {
         static readonly Control host;
+        static readonly Thread uiThread;
         static readonly List<string> messages = new List<string>();
         static readonly FieldInfo messageText =
             typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)?.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -24,7 +25,8 @@ namespace Tests.Harness
             var thread = new Thread(() =>
             {
                 created = new Control();
-                created.CreateControl();
+                // The handle must exist on this thread, or Invoke would run the work on the caller's.
+                IntPtr handle = created.Handle;
                 var closer = new System.Windows.Forms.Timer { Interval = 50 };
                 closer.Tick += (s, e) => CloseMessageBoxes();
                 closer.Start();
@@ -36,6 +38,7 @@ namespace Tests.Harness
             thread.Start();
             ready.WaitOne();
             host = created;
+            uiThread = thread;
         }
 
         static void CloseMessageBoxes()
@@ -73,6 +76,21 @@ namespace Tests.Harness
             host.BeginInvoke(a);
         }
 
+        /// <summary>
+        /// Closes the forms and ends the UI thread's message loop, so that nothing of the UI is
+        /// left running when the test run unloads.
+        /// </summary>
+        public static void Shutdown()
+        {
+            Run(() =>
+            {
+                foreach (Form f in new List<Form>(EnumerateForms()))
+                    f.Close();
+                Application.ExitThread();
+            });
+            uiThread.Join(5000);
+        }
+
         /// <summary>Takes the texts of the message boxes shown since the last call.</summary>
         public static List<string> TakeMessages()
         {
@@ -98,8 +116,24 @@ namespace Tests.Harness
         /// </summary>
         public static Form StartProgram(int node)
         {
+            // An earlier start's Main returns once its form is closed, and the poll threads of that
+            // form end within their 1-second pause.
+            WaitFor(() => meterShown == null || meterShown.Visible);
+            var pause = programEnded.AddMilliseconds(1500) - DateTime.Now;
+            if (pause > TimeSpan.Zero)
+                Thread.Sleep(pause);
             var main = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            Post(() => main.Invoke(null, null));
+            Post(() =>
+            {
+                try
+                {
+                    main.Invoke(null, null);
+                }
+                finally
+                {
+                    EndProgram();
+                }
+            });
             Form login = null;
             if (!WaitFor(() => (login = OpenForm("FrmLogin")) != null))
                 throw new InvalidOperationException("the login did not open");
@@ -112,7 +146,34 @@ namespace Tests.Harness
             Form meter = null;
             if (!WaitFor(() => (meter = OpenForm(node == 0 ? "Frm多功能表" : "Frm电压电流")) != null && meter.Visible, 20000))
                 throw new InvalidOperationException("the meter form did not open");
+            meterShown = meter;
             return meter;
+        }
+
+        static Form meterShown;
+        static DateTime programEnded;
+
+        /// <summary>
+        /// Does for the meter form what the end of the program's process does: its poll threads and
+        /// refresh timer stop, the shared poll flag lets go of it and the serial port closes, so that
+        /// a later start in this process polls for its own form only.
+        /// </summary>
+        static void EndProgram()
+        {
+            var meter = meterShown;
+            meterShown = null;
+            if (meter == null)
+                return;
+            var program = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.GlobalClass");
+            object flag = program.GetField("clsbool").GetValue(null);
+            var handler = meter.GetType().GetMethod("clsboll_ValueChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+            flag.GetType().GetEvent("ValueChanged").RemoveEventHandler(flag, Delegate.CreateDelegate(typeof(EventHandler), meter, handler));
+            flag.GetType().GetProperty("StrValue").SetValue(flag, false);
+            var link = (BaseData.Modbus)program.GetField("mdbs").GetValue(null);
+            if (link.IsOpen())
+                link.Close();
+            meter.Dispose();
+            programEnded = DateTime.Now;
         }
 
         /// <summary>The open form of that name, or null.</summary>
