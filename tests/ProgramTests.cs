@@ -25,6 +25,24 @@ namespace Tests
             Assert.True(Ui.WaitFor(() => Ui.OpenForm(formName) == null));
         }
 
+        [Fact]
+        public void ExitOnTheLoginEndsTheProgram()
+        {
+            var ended = new System.Threading.ManualResetEventSlim();
+            var main = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            Ui.Post(() =>
+            {
+                main.Invoke(null, null);
+                ended.Set();
+            });
+            Form login = null;
+            Assert.True(Ui.WaitFor(() => (login = Ui.OpenForm("FrmLogin")) != null));
+            Ui.Run(() => Ui.Field<Button>(login, "btn_Close").PerformClick());
+            bool endedAlone = ended.Wait(5000);
+            Ui.Run(() => Ui.OpenForm("Frm多功能表")?.Close());
+            Assert.True(endedAlone);
+        }
+
         /// <summary>The login as the program builds it, shown on the UI thread.</summary>
         static Form ShowLogin()
         {

@@ -29,9 +29,6 @@ namespace LORDELOR
             InitializeComponent();
             GlobalClass.ReadConfig(); // 读取配置
             GlobalClass.MeterType = "LNF多功能表";
-            // The result starts as OK, so closing the form without picking a meter still reports
-            // OK to the caller.
-            this.DialogResult = DialogResult.OK;
         }
         private void FrmLogin_Load(object sender, EventArgs e) // 登录界面
         {
