@@ -35,10 +35,8 @@ namespace LORDELOR
                 //标题
                 if (GlobalClass.MeterType == "LNF电流表")
                 {
-                    // The ammeter branch runs before the shared captions further down. Any label
-                    // set in both places gets the shared text, for example row header 4 of
-                    // fp_Basic, which this branch sets to UnbalanceCurrent and which is later
-                    // overwritten with UnbalanceVoltage.
+                    // The ammeter branch runs before the shared captions further down, which
+                    // leave the ammeter's own captions and lists in place.
                     this.Text = languageIni.ReadValue("Login", "LORDELORAmmeter");
                     //基本量
                     fp_Basic.Sheets[0].Rows[0].Visible = false;
@@ -84,8 +82,6 @@ namespace LORDELOR
                     comboBoxCellType53.Items = new string[] { "0: Ia>(A) ", "1: Ia<(A)", "2: Ib>(A) ", "3: Ib<(A)", "4: Ic>(A) ", "5: Ic<(A)", "6:I>(A)","7:I<(A)"
                         , "8:"+languageIni.ReadValue("Set","FrequencyExceedingUpperLimit"),"9:"+languageIni.ReadValue("Set","FrequencyExceedingLowerLimit"),"10:"+languageIni.ReadValue("Set","EnergyAlarm"),"11:"+languageIni.ReadValue("Set","NoEnergyAlarm")
                         ,"12:DI1_ON","13:DI1_OFF","14:DI2_ON","15:DI2_OFF","16:DI3_ON","17:DI3_OFF","18:DI4_ON","19:DI4_OFF"};
-                    // These cells are assigned comboBoxCellType9 again further down,
-                    // unconditionally, so this ammeter list does not stay on rows 0 and 1.
                     fp_DO_Sheet1.Cells[0, 1].CellType = comboBoxCellType53;
                     fp_DO_Sheet1.Cells[1, 1].CellType = comboBoxCellType53;
                     //报警值设置
@@ -141,7 +137,7 @@ namespace LORDELOR
                 this.lbl_ReadTimeOut.Text = languageIni.ReadValue("Meter", "ReadTimeout");
                 this.label1.Text = languageIni.ReadValue("Meter", "MeterAddress");
                 this.btn_SerachPort.Text = languageIni.ReadValue("Meter", "SearchSerialPort");
-                this.btn_OpenPort.Text = languageIni.ReadValue("Meter", "OpenSerialPort");
+                this.btn_OpenPort.Text = languageIni.ReadValue("Meter", GlobalClass.mdbs.IsOpen() ? "TurnOffSerialPort" : "OpenSerialPort");
 
                 this.statusLabel.Text = languageIni.ReadValue("Meter", "Status") + ":";
                 this.statusLabelVersion.Text = languageIni.ReadValue("Meter", "InstrumentVersion") + "：                                   ";
@@ -197,7 +193,8 @@ namespace LORDELOR
                 #region 测量页面
 
                 //基本量
-                this.fp_Basic_Sheet1.RowHeader.Cells.Get(4, 0).Value = languageIni.ReadValue("Meter", "UnbalanceVoltage");
+                if (GlobalClass.MeterType != "LNF电流表")
+                    this.fp_Basic_Sheet1.RowHeader.Cells.Get(4, 0).Value = languageIni.ReadValue("Meter", "UnbalanceVoltage");
 
                 //测量
                 this.fp_Station_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = languageIni.ReadValue("Meter", "HighAlarmStatus");
@@ -263,10 +260,12 @@ namespace LORDELOR
                      "18:"+languageIni.ReadValue("Set","EnergyAlarm"),
                      "19:"+languageIni.ReadValue("Set","NoEnergyAlarm")
                         ,"20:DI1_ON","21:DI1_OFF","22:DI2_ON","23:DI2_OFF","24:DI3_ON","25:DI3_OFF","26:DI4_ON","27:DI4_OFF"};
-                // This runs for both meter types, so it replaces the ammeter list assigned earlier
-                // on these same cells.
-                fp_DO_Sheet1.Cells[0, 1].CellType = comboBoxCellType9;
-                fp_DO_Sheet1.Cells[1, 1].CellType = comboBoxCellType9;
+                // The voltmeter's list; the ammeter keeps its own, set above.
+                if (GlobalClass.MeterType != "LNF电流表")
+                {
+                    fp_DO_Sheet1.Cells[0, 1].CellType = comboBoxCellType9;
+                    fp_DO_Sheet1.Cells[1, 1].CellType = comboBoxCellType9;
+                }
                 this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = languageIni.ReadValue("Set", "WorkModel");
                 this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 1).Value = languageIni.ReadValue("Set", "AlarmItems");
                 this.fp_DO_Sheet1.ColumnHeader.Cells.Get(0, 2).Value = languageIni.ReadValue("Set", "PulseWidth");

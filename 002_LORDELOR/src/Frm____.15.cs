@@ -81,13 +81,13 @@ namespace LORDELOR
                                     // reads word 5.
                                     fp_AO.Sheets[0].Cells[i, j].Value = chrArry2[j + i * 4];
                                     // Scaling of the AO range columns depends on meter type and on
-                                    // the second word, chrArry2[1], which is checked for both
-                                    // rows. For a current meter, 3 gives 0.01 steps; for other
+                                    // the row's own item word, chrArry2[i * 4 + 1]. For a
+                                    // current meter, 3 gives 0.01 steps; for other
                                     // meters, 6 does. For example, a raw 1234 shows "12.34" or
                                     // "123.4".
                                     if (GlobalClass.MeterType == "LNF电流表")
                                     {
-                                        if (chrArry2[1] == 3)
+                                        if (chrArry2[i * 4 + 1] == 3)
                                         {
                                             fp_AO.Sheets[0].Cells[i, j + 2].Value = (chrArry2[j + 2 + i * 4] * 0.01).ToString("F2");
                                         }
@@ -98,7 +98,7 @@ namespace LORDELOR
                                     }
                                     else
                                     {
-                                        if (chrArry2[1] == 6)
+                                        if (chrArry2[i * 4 + 1] == 6)
                                         {
                                             fp_AO.Sheets[0].Cells[i, j + 2].Value = (chrArry2[j + 2 + i * 4] * 0.01).ToString("F2");
                                         }

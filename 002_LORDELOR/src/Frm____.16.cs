@@ -356,14 +356,12 @@ namespace LORDELOR
                         statusLabel.Text = languageIni.ReadValue("Meter", "Status") + ":" + languageIni.ReadValue("Set", "Downloading");
                         for (int i = 0; i < fp_ZiDingYi.Sheets[0].RowCount; i++)
                         {
-                            // Cells hold hexadecimal text. Any value above 4095 (0xFFF) stops the
-                            // loop with a message. Rows after that point, and the length entry of
-                            // the stopping row when its first cell fails, stay 0 in the buffer,
-                            // and the buffer is still written.
+                            // Cells hold hexadecimal text. Any value above 4095 (0xFFF) shows a
+                            // message and ends the download before anything is written.
                             if (Convert.ToUInt16(fp_ZiDingYi.Sheets[0].Cells[i, 1].Value.ToString(), 16) > 4095)
                             {
                                 MessageBox.Show(languageIni.ReadValue("Set", "YSJCQDFWW"));
-                                break;
+                                return;
                             }
                             else
                             {
@@ -376,7 +374,7 @@ namespace LORDELOR
                             if (Convert.ToUInt16(fp_ZiDingYi.Sheets[0].Cells[i, 3].Value.ToString(), 16) > 4095)
                             {
                                 MessageBox.Show(languageIni.ReadValue("Set", "YSJCQDFWW"));
-                                break;
+                                return;
                             }
                             else
                             {

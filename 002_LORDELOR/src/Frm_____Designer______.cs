@@ -87,7 +87,7 @@ namespace LORDELOR
 
             this.fp_Other_Sheet1.Cells.Get(2, 1).CellType = textCellType7;
             comboBoxCellType9.ButtonAlign = FarPoint.Win.ButtonAlign.Left;
-            comboBoxCellType9.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.String;
+            comboBoxCellType9.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
             comboBoxCellType9.Items = new string[]
             {
                     "OFF",
@@ -101,7 +101,7 @@ namespace LORDELOR
             this.fp_Other_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Bottom;
             this.fp_Other_Sheet1.Cells.Get(3, 1).Locked = false;
             comboBoxCellType10.ButtonAlign = FarPoint.Win.ButtonAlign.Left;
-            comboBoxCellType10.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.String;
+            comboBoxCellType10.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
             comboBoxCellType10.Items = new string[]
             {
                     "U",
