@@ -233,18 +233,18 @@ namespace FarPoint.Win.Spread
         }
     }
 
-    /// <summary>One row (index -1 is Rows.Default).</summary>
-    public class Row
+    /// <summary>What a row and a column share: settings kept on their axis (index -1 is the default).</summary>
+    public abstract class AxisEntry
     {
-        private readonly SheetView sheet;
-        private readonly Axis axis;
-        private readonly int index;
+        private protected readonly SheetView sheet;
+        private protected readonly Axis axis;
+        private protected readonly int index;
 
-        internal Row(SheetView sheet, Axis axis, int index) { this.sheet = sheet; this.axis = axis; this.index = index; }
+        private protected AxisEntry(SheetView sheet, Axis axis, int index) { this.sheet = sheet; this.axis = axis; this.index = index; }
 
-        private AxisData Data => index < 0 ? axis.Default : axis.Find(index);
+        private protected AxisData Data => index < 0 ? axis.Default : axis.Find(index);
 
-        public float Height
+        private protected float Size
         {
             get { return Data?.Size ?? axis.Default.Size ?? axis.BaseSize; }
             set { axis.Make(index).Size = value; sheet.OnChanged(true); }
@@ -254,13 +254,6 @@ namespace FarPoint.Win.Spread
         {
             get { return Data?.Visible ?? axis.Default.Visible ?? true; }
             set { axis.Make(index).Visible = value; sheet.OnChanged(true); }
-        }
-
-        /// <summary>Text of this row in the row header (its last header column).</summary>
-        public string Label
-        {
-            get { return index >= 0 && axis.Kind == AxisKind.DataRows ? sheet.RowLabelCell(index).Value?.ToString() : null; }
-            set { if (index >= 0 && axis.Kind == AxisKind.DataRows) sheet.RowLabelCell(index).Value = value; }
         }
 
         public bool Locked
@@ -280,6 +273,25 @@ namespace FarPoint.Win.Spread
         {
             get { return Data?.CellType; }
             set { axis.Make(index).CellType = value; sheet.OnChanged(false); }
+        }
+    }
+
+    /// <summary>One row (index -1 is Rows.Default).</summary>
+    public class Row : AxisEntry
+    {
+        internal Row(SheetView sheet, Axis axis, int index) : base(sheet, axis, index) { }
+
+        public float Height
+        {
+            get { return Size; }
+            set { Size = value; }
+        }
+
+        /// <summary>Text of this row in the row header (its last header column).</summary>
+        public string Label
+        {
+            get { return index >= 0 && axis.Kind == AxisKind.DataRows ? sheet.RowLabelCell(index).Value?.ToString() : null; }
+            set { if (index >= 0 && axis.Kind == AxisKind.DataRows) sheet.RowLabelCell(index).Value = value; }
         }
 
         /// <summary>Stored only.</summary>
@@ -291,26 +303,14 @@ namespace FarPoint.Win.Spread
     }
 
     /// <summary>One column (index -1 is Columns.Default).</summary>
-    public class Column
+    public class Column : AxisEntry
     {
-        private readonly SheetView sheet;
-        private readonly Axis axis;
-        private readonly int index;
-
-        internal Column(SheetView sheet, Axis axis, int index) { this.sheet = sheet; this.axis = axis; this.index = index; }
-
-        private AxisData Data => index < 0 ? axis.Default : axis.Find(index);
+        internal Column(SheetView sheet, Axis axis, int index) : base(sheet, axis, index) { }
 
         public float Width
         {
-            get { return Data?.Size ?? axis.Default.Size ?? axis.BaseSize; }
-            set { axis.Make(index).Size = value; sheet.OnChanged(true); }
-        }
-
-        public bool Visible
-        {
-            get { return Data?.Visible ?? axis.Default.Visible ?? true; }
-            set { axis.Make(index).Visible = value; sheet.OnChanged(true); }
+            get { return Size; }
+            set { Size = value; }
         }
 
         /// <summary>Text of this column in the column header (its last header row).</summary>
@@ -318,25 +318,6 @@ namespace FarPoint.Win.Spread
         {
             get { return index >= 0 && axis.Kind == AxisKind.DataColumns ? sheet.ColumnLabelCell(index).Value?.ToString() : null; }
             set { if (index >= 0 && axis.Kind == AxisKind.DataColumns) sheet.ColumnLabelCell(index).Value = value; }
-        }
-
-        public bool Locked
-        {
-            get { return Data?.Locked ?? false; }
-            set { axis.Make(index).Locked = value; sheet.OnChanged(false); }
-        }
-
-        /// <summary>Stored only: the stand-in never lets a person resize.</summary>
-        public bool Resizable
-        {
-            get { return Data?.Resizable ?? true; }
-            set { axis.Make(index).Resizable = value; }
-        }
-
-        public ICellType CellType
-        {
-            get { return Data?.CellType; }
-            set { axis.Make(index).CellType = value; sheet.OnChanged(false); }
         }
 
         public CellHorizontalAlignment HorizontalAlignment
