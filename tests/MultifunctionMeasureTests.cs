@@ -35,12 +35,6 @@ namespace Tests
             return form;
         }
 
-        static void NoMessages()
-        {
-            var shown = Ui.TakeMessages();
-            Assert.True(shown.Count == 0, string.Join("\n", shown));
-        }
-
         static bool PortOpen()
         {
             return Ui.Static<BaseData.Modbus>("LORDELOR.GlobalClass", "mdbs").IsOpen();
@@ -120,7 +114,7 @@ namespace Tests
                 Assert.Equal(Zh.ReadValue("Meter", "OpenSerialPort"), Text(form, "btn_OpenPort"));
                 Assert.True(Ui.Run(() => !Ui.Field<GroupBox>(form, "grp_Show").Enabled && !Ui.Field<GroupBox>(form, "grp_Select").Enabled
                     && Ui.Field<GroupBox>(form, "gbx_Port").Enabled && !Ui.Field<Timer>(form, "timer_Refresh").Enabled));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -140,7 +134,7 @@ namespace Tests
                 SelectTab(form, 0);
                 Assert.Equal(Zh.ReadValue("Meter", "InstrumentVersion") + ":--", Text(form, "statusLabelInfo"));
                 Assert.Equal(System.Drawing.Color.Red, Ui.Run(() => Ui.Field<ToolStripStatusLabel>(form, "statusLabel").ForeColor));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -184,7 +178,7 @@ namespace Tests
                 var items = Ui.Run(() => ((ComboBoxCellType)Ui.Field<FpSpread>(form, "fp_FreezeData").Sheets[0].Cells[14, 4].CellType).Items);
                 Assert.Equal("15:L1 " + Zh.ReadValue("Meter", "Eq+"), items[15]);
                 Assert.Equal("20:L3 " + Zh.ReadValue("Meter", "Eq-"), items[20]);
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -236,7 +230,7 @@ namespace Tests
                 ClickRelay(form);
                 Assert.Equal("OFF", RelayCaption(form));
                 MeterShowsDo1(form, "ON");
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -257,7 +251,7 @@ namespace Tests
                 Assert.Equal("ON", RelayCaption(form));
                 Assert.Null(Ui.Run(() => Ui.Field<FpSpread>(form, "fp_DO").Sheets[0].Cells[0, 6].Tag));
                 Assert.Equal(Zh.ReadValue("Meter", "InstrumentVersion") + ":--", Text(form, "statusLabelInfo"));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -289,7 +283,7 @@ namespace Tests
                 Ui.Run(() => Ui.Field<Button>(form, "btn_OpenPort").PerformClick());
                 Assert.False(PortOpen());
                 Assert.Equal(ru.ReadValue("Meter", "OpenSerialPort"), Text(form, "btn_OpenPort"));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {

@@ -76,12 +76,6 @@ namespace Tests
             });
         }
 
-        static void NoMessages()
-        {
-            var shown = Ui.TakeMessages();
-            Assert.True(shown.Count == 0, string.Join("\n", shown));
-        }
-
         /// <summary>Picks the node in the settings tree and returns the grid it shows.</summary>
         SheetView Pick(string node)
         {
@@ -198,7 +192,7 @@ namespace Tests
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 foreach (var c in cells)
                     AssertShows(c.Text, Value(sheet, c.Row, c.Column));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -224,7 +218,7 @@ namespace Tests
                 Assert.Equal("22:00", Value(sheet, 13, 10));
                 Assert.Equal((byte)0, Value(sheet, 2, 11));
                 Assert.Equal((byte)2, Value(sheet, 13, 11));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -248,7 +242,7 @@ namespace Tests
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 for (int row = 2; row <= 4; row++)
                     Assert.Equal("2255-255-01 00:00", Value(sheet, row, 0));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -285,7 +279,7 @@ namespace Tests
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 var shown = DateTime.ParseExact((string)Value(sheet, 8, 0), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 Assert.InRange((DateTime.Now - shown).TotalSeconds, -1, 10);
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -311,7 +305,7 @@ namespace Tests
                 Assert.Equal(UploadFailed, Click("btn_Read_Click"));
                 AssertShows("30", Value(sheet, 0, 2));
                 Assert.Equal(DownloadFailed, Click("btn_Write_Click"));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -337,7 +331,7 @@ namespace Tests
                 Assert.Equal("0006", Value(sheet, 0, 1));
                 Assert.Equal("0304", Value(sheet, 10, 3));
                 Assert.Equal("031B", Value(sheet, 29, 3));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {
@@ -356,7 +350,7 @@ namespace Tests
                 for (int c = 0; c < 4; c++)
                     Edit(sheet, 0, c, "1");
                 Assert.Equal(DownloadFailed, Press("btn_Write"));
-                NoMessages();
+                Ui.NoMessages();
             }
             finally
             {

@@ -91,6 +91,13 @@ namespace Tests.Harness
             uiThread.Join(5000);
         }
 
+        /// <summary>Fails when a message box was shown since the last call.</summary>
+        public static void NoMessages()
+        {
+            var shown = TakeMessages();
+            Xunit.Assert.True(shown.Count == 0, string.Join("\n", shown));
+        }
+
         /// <summary>Takes the texts of the message boxes shown since the last call.</summary>
         public static List<string> TakeMessages()
         {
