@@ -178,6 +178,12 @@ namespace Tests
                 var items = Ui.Run(() => ((ComboBoxCellType)Ui.Field<FpSpread>(form, "fp_FreezeData").Sheets[0].Cells[14, 4].CellType).Items);
                 Assert.Equal("15:L1 " + Zh.ReadValue("Meter", "Eq+"), items[15]);
                 Assert.Equal("20:L3 " + Zh.ReadValue("Meter", "Eq-"), items[20]);
+                // Rows 1 and 2 of groups 1 and 2 show the items the meter's freeze settings pick.
+                Assert.Equal(new[] { "1:Vb", "2:Vc", "1:Vb", "2:Vc" }, Ui.Run(() =>
+                {
+                    var sheet = Ui.Field<FpSpread>(form, "fp_FreezeData").Sheets[0];
+                    return new[] { Ui.Item(sheet, 0, 0), Ui.Item(sheet, 1, 0), Ui.Item(sheet, 0, 2), Ui.Item(sheet, 1, 2) };
+                }));
                 Ui.NoMessages();
             }
             finally
@@ -284,6 +290,11 @@ namespace Tests
                 Assert.False(PortOpen());
                 Assert.Equal(ru.ReadValue("Meter", "OpenSerialPort"), Text(form, "btn_OpenPort"));
                 Ui.NoMessages();
+
+                // The next start ticks the saved language.
+                Close(form);
+                form = Ui.StartProgram(0);
+                Assert.True(Ui.Run(() => Ui.Field<ToolStripMenuItem>(form, "TSMI_RS").Checked && !Ui.Field<ToolStripMenuItem>(form, "TSMI_CN").Checked));
             }
             finally
             {

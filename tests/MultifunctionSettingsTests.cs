@@ -325,7 +325,7 @@ namespace Tests
                 Ui.TakeMessages();
                 Edit(sheet, 0, 1, "0300");
                 Edit(sheet, 10, 3, "1000");
-                Press("btn_Write");
+                Assert.Equal(DownloadFailed, Press("btn_Write"));
                 Assert.Equal(new[] { ini.ReadValue("Set", "YSJCQDFWW") }, Ui.TakeMessages());
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 Assert.Equal("0006", Value(sheet, 0, 1));

@@ -472,7 +472,7 @@ namespace Tests
             Assert.Equal(Status("UploadSuccessful"), Upload());
             Enter("fp_ZiDingYi", 0, 1, "0030");
             Enter("fp_ZiDingYi", 3, 3, "1000");
-            Assert.NotEqual(Status("DownloadSuccessful"), Download());
+            Assert.Equal(Status("DownloadFailed"), Download());
             Assert.Contains(lang.ReadValue("Set", "YSJCQDFWW"), Ui.TakeMessages());
             Blank("fp_ZiDingYi");
             Assert.Equal(Status("UploadSuccessful"), Upload());

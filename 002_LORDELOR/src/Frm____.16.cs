@@ -360,6 +360,7 @@ namespace LORDELOR
                             // message and ends the download before anything is written.
                             if (Convert.ToUInt16(fp_ZiDingYi.Sheets[0].Cells[i, 1].Value.ToString(), 16) > 4095)
                             {
+                                statusLabel.Text = languageIni.ReadValue("Meter", "Status") + ":" + languageIni.ReadValue("Set", "DownloadFailed");
                                 MessageBox.Show(languageIni.ReadValue("Set", "YSJCQDFWW"));
                                 return;
                             }
@@ -373,6 +374,7 @@ namespace LORDELOR
 
                             if (Convert.ToUInt16(fp_ZiDingYi.Sheets[0].Cells[i, 3].Value.ToString(), 16) > 4095)
                             {
+                                statusLabel.Text = languageIni.ReadValue("Meter", "Status") + ":" + languageIni.ReadValue("Set", "DownloadFailed");
                                 MessageBox.Show(languageIni.ReadValue("Set", "YSJCQDFWW"));
                                 return;
                             }

@@ -439,7 +439,7 @@ namespace LORDELOR
             this.fp_FreezeData_Sheet1.ColumnHeader.RowCount = 2;
             this.fp_FreezeData_Sheet1.RowCount = 0x13;
             df.ButtonAlign = ButtonAlign.Right;
-            df.EditorValue = EditorValue.String;
+            df.EditorValue = EditorValue.Index;
             df.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
@@ -452,7 +452,7 @@ namespace LORDELOR
             this.fp_FreezeData_Sheet1.Cells.Get(0, 1).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 1).VerticalAlignment = CellVerticalAlignment.Center;
             dg.ButtonAlign = ButtonAlign.Right;
-            dg.EditorValue = EditorValue.String;
+            dg.EditorValue = EditorValue.Index;
             dg.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
@@ -479,7 +479,7 @@ namespace LORDELOR
             this.fp_FreezeData_Sheet1.Cells.Get(0, 5).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 5).VerticalAlignment = CellVerticalAlignment.Center;
             di.ButtonAlign = ButtonAlign.Right;
-            di.EditorValue = EditorValue.String;
+            di.EditorValue = EditorValue.Index;
             di.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
@@ -492,7 +492,7 @@ namespace LORDELOR
             this.fp_FreezeData_Sheet1.Cells.Get(1, 1).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 1).VerticalAlignment = CellVerticalAlignment.Center;
             dj.ButtonAlign = ButtonAlign.Right;
-            dj.EditorValue = EditorValue.String;
+            dj.EditorValue = EditorValue.Index;
             dj.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 

@@ -454,6 +454,7 @@ namespace LORDELOR
                                     dataAF66[i] = Convert.ToInt16(fp_ZiDingYi.Sheets[0].Cells[i, 1].Value.ToString(), 16);
                                 else
                                 {
+                                    statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");
                                     System.Windows.Forms.MessageBox.Show(ini.ReadValue("Set", "YSJCQDFWW"));
                                     return;
                                 }
@@ -462,6 +463,7 @@ namespace LORDELOR
                                     dataAF66[i + 30] = Convert.ToInt16(fp_ZiDingYi.Sheets[0].Cells[i, 3].Value.ToString(), 16);
                                 else
                                 {
+                                    statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");
                                     System.Windows.Forms.MessageBox.Show(ini.ReadValue("Set", "YSJCQDFWW"));
                                     return;
                                 }

@@ -356,14 +356,14 @@ namespace LORDELOR
                 ReadFactory();
                 #region 多语言控件代码
 
-                // Only en-US, zh-CN and en-FR are matched. Any other saved language, including one
-                // meant for TSMI_RS, leaves no language item checked.
                 if (GlobalClass.strLanguage == "en-US")
                     this.TSMI_EN.Checked = true;
                 else if (GlobalClass.strLanguage == "zh-CN")
                     this.TSMI_CN.Checked = true;
                 else if (GlobalClass.strLanguage == "en-FR")
                     this.TSMI_FR.Checked = true;
+                else if (GlobalClass.strLanguage == "en-RS")
+                    this.TSMI_RS.Checked = true;
 
                 
                 #endregion

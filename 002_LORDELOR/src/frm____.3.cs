@@ -56,8 +56,6 @@ namespace LORDELOR
                     {
                         timer_Refresh.Enabled = true;
                         gbx_Port.Enabled = false;
-                        // The key here has a leading space, so it must match the ini entry
-                        // exactly.
                         btn_OpenPort.Text = ini.ReadValue("Meter", "TurnOffSerialPort");
                         grp_Show.Enabled = grp_Select.Enabled = true;
 

@@ -56,6 +56,11 @@ namespace FarPoint.Win.Spread
             Controls.Add(hScroll);
             Controls.Add(vScroll);
             Size = new Size(200, 100);
+            if (!wheelFiltered)
+            {
+                wheelFiltered = true;
+                Application.AddMessageFilter(new WheelFilter());
+            }
         }
 
         /// <summary>The sheets; the grid shows Sheets[0].</summary>
@@ -555,7 +560,29 @@ namespace FarPoint.Win.Spread
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            ScrollTo(scrollX, scrollY - e.Delta / 120 * 3 * (int)SheetView.DefaultRowHeight);
+            Wheel(e.Delta);
+        }
+
+        /// <summary>Scrolls three rows a wheel notch, whatever the scroll bar policy.</summary>
+        private void Wheel(int delta) => ScrollTo(scrollX, scrollY - delta / 120 * 3 * (int)SheetView.DefaultRowHeight);
+
+        // Mono hands the wheel to the focused control only; the grid under the pointer takes it too.
+        private static FpSpread pointed;
+        private static bool wheelFiltered;
+
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); pointed = this; }
+
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); if (pointed == this) pointed = null; }
+
+        private sealed class WheelFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                var grid = pointed;
+                if (m.Msg != 0x020A || grid == null || grid.IsDisposed || !grid.Visible || grid.ContainsFocus) return false;
+                grid.Wheel((short)((long)m.WParam >> 16));
+                return true;
+            }
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }

@@ -129,6 +129,9 @@ namespace Tests.Harness
             var pause = programEnded.AddMilliseconds(1500) - DateTime.Now;
             if (pause > TimeSpan.Zero)
                 Thread.Sleep(pause);
+            // A new process reads its config file afresh; Mono's RefreshSection keeps the file it read.
+            var config = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            config.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(config, null);
             var main = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
             Post(() =>
             {
@@ -200,6 +203,16 @@ namespace Tests.Harness
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>The item a combo cell shows: the one its value picks, as its editor stores it (null: none).</summary>
+        public static string Item(FarPoint.Win.Spread.SheetView sheet, int row, int column)
+        {
+            var cell = sheet.Cells[row, column];
+            var type = (FarPoint.Win.Spread.CellType.ComboBoxCellType)cell.CellType;
+            if (type.EditorValue == FarPoint.Win.Spread.CellType.EditorValue.Index)
+                return type.Items[Convert.ToInt32(cell.Value)];
+            return Array.Find(type.Items, i => i == Convert.ToString(cell.Value));
         }
 
         /// <summary>Waits up to the timeout until the condition, read on the UI thread, holds.</summary>
