@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using BaseData;
 using Tests.Harness;
@@ -79,16 +81,54 @@ namespace Tests
             Assert.Equal("Test Connection Succeed", iec.IECStatus);
         }
 
+        /// <summary>Through a listener of the test's own that passes both ways to the stand-in and keeps what the master sends.</summary>
         [Fact]
         public void Iec104_SendSAcknowledgesTheReceivedIFrames()
         {
-            Open();
-            Assert.True(iec.CallAll(1, out _, out _, out _));
-            // GI answer: actcon, DIs, DOs, floats, actterm = N(S) 0..4; the stand-in took our N(S) 0.
-            Assert.Equal(5 << 1, iec.iIEC104_R);
-            Assert.Equal(1 << 1, iec.iIEC104_S);
-            Assert.True(iec.SendS());
-            Assert.True(iec.TestConnection(1));
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var sent = new List<byte>();
+            Task.Run(() =>
+            {
+                try
+                {
+                    using (Socket master = listener.AcceptSocket())
+                    using (var meter = new TcpClient(Meter.Ip, Meter.IecPort))
+                    {
+                        var toMeter = meter.GetStream();
+                        Task.Run(() => toMeter.CopyTo(new NetworkStream(master)));
+                        var buf = new byte[256];
+                        for (int n; (n = master.Receive(buf)) > 0;)
+                        {
+                            lock (sent)
+                                sent.AddRange(buf.Take(n));
+                            toMeter.Write(buf, 0, n);
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // The master or the listener closed.
+                }
+            });
+            try
+            {
+                Assert.True(iec.Open(Meter.Ip, ((IPEndPoint)listener.LocalEndpoint).Port), iec.IECStatus);
+                Assert.True(iec.CallAll(1, out _, out _, out _));
+                // GI answer: actcon, DIs, DOs, floats, actterm = N(S) 0..4, so N(R) is 5.
+                int before;
+                lock (sent)
+                    before = sent.Count;
+                Assert.True(iec.SendS());
+                Assert.True(SpinWait.SpinUntil(() => { lock (sent) return sent.Count >= before + 6; }, 2000));
+                lock (sent)
+                    Assert.Equal(new byte[] { 0x68, 0x04, 0x01, 0x00, 5 << 1, 0x00 }, sent.Skip(before));
+            }
+            finally
+            {
+                iec.Close();
+                listener.Stop();
+            }
         }
 
         [Fact]

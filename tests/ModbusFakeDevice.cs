@@ -11,8 +11,8 @@ namespace Tests
     /// <summary>
     /// A device of the test's own, for replies the meter stand-in never sends: it answers every
     /// 8-byte request (FC01-FC06 layout) with fixed bytes, written at once, and keeps the last
-    /// request. Serial: its own socat pty pair, stopped by process id on Dispose; TCP: a listener
-    /// on 127.0.0.1 at a free port.
+    /// request and every byte received. Serial: its own socat pty pair, stopped by process id on
+    /// Dispose; TCP: a listener on 127.0.0.1 at a free port.
     /// </summary>
     public sealed class ModbusFakeDevice : IDisposable
     {
@@ -20,6 +20,7 @@ namespace Tests
         readonly byte[] reply;
         readonly object sync = new object();
         byte[] request;
+        readonly List<byte> received = new List<byte>();
         Process socat;
         string farPort;
         FileStream input, output;
@@ -30,6 +31,12 @@ namespace Tests
         public string Port { get; private set; }
 
         public int TcpPort { get; private set; }
+
+        /// <summary>Every byte received so far.</summary>
+        public byte[] Received
+        {
+            get { lock (sync) return received.ToArray(); }
+        }
 
         /// <summary>The last request received, or null.</summary>
         public byte[] Request
@@ -42,12 +49,13 @@ namespace Tests
             this.reply = reply;
         }
 
-        public static ModbusFakeDevice Serial(byte[] reply)
+        /// <summary>A device on a line whose near end is the port given, or one in the temp folder.</summary>
+        public static ModbusFakeDevice Serial(byte[] reply, string port = null)
         {
             var d = new ModbusFakeDevice(reply);
             string stem = Path.Combine(Path.GetTempPath(),
                 "modbus-fake-" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count));
-            d.Port = stem + "-near";
+            d.Port = port ?? stem + "-near";
             string far = d.farPort = stem + "-far";
             d.socat = Process.Start(new ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + d.Port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
@@ -107,6 +115,8 @@ namespace Tests
                             return;
                         for (int i = 0; i < n; i++)
                             got.Add(buf[i]);
+                        lock (sync)
+                            received.AddRange(got.GetRange(got.Count - n, n));
                         if (got.Count < 8)
                             continue;
                         lock (sync)

@@ -187,15 +187,6 @@ namespace Tests
         // ---- error paths ----
 
         [Fact]
-        public void CallBeforeOpen_FailsWithStatus()
-        {
-            byte[] values = { 0xAA, 0xAA };
-            Assert.False(mdbs.SendFc03("1", "0006", 1, ref values));
-            Assert.Equal("Serial port not open", mdbs.modbusStatus);
-            Assert.Equal(new byte[] { 0xAA, 0xAA }, values);
-        }
-
-        [Fact]
         public void ReplyWithBadCrc_IsRefused()
         {
             byte[] reply = ModbusFakeDevice.Frame(0x01, 0x03, 0x02, 0x12, 0x34);

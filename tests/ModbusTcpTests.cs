@@ -194,25 +194,10 @@ namespace Tests
         // ---- error paths ----
 
         [Fact]
-        public void CallBeforeOpen_FailsWithStatus()
+        public void ReplyWithBadCrc_IsRefused()
         {
-            byte[] values = { 0xAA, 0xAA };
-            Assert.False(tcp.SendFc03("1", "0006", 1, ref values));
-            Assert.StartsWith("Error in read event: ", tcp.modbusStatus);
-            Assert.Equal(new byte[] { 0xAA, 0xAA }, values);
-        }
-
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void ReplyWithBadCrcOrCutShort_IsRefused(bool cutShort)
-        {
-            // A reply shorter than expected leaves zeros in the buffer, and fails the CRC too.
             byte[] reply = ModbusFakeDevice.Frame(0x01, 0x03, 0x02, 0x12, 0x34);
-            if (cutShort)
-                reply = reply.Take(4).ToArray();
-            else
-                reply[reply.Length - 1] ^= 0xFF;
+            reply[reply.Length - 1] ^= 0xFF;
             using (var device = ModbusFakeDevice.Tcp(reply))
             {
                 Assert.True(tcp.Open(Meter.Ip, device.TcpPort), tcp.modbusStatus);

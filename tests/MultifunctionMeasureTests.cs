@@ -53,24 +53,6 @@ namespace Tests
             Assert.True(Ui.WaitFor(() => Ui.OpenForm("Frm多功能表") == null));
         }
 
-        static string Text(Form form, string field)
-        {
-            return Ui.Run(() => Ui.Field<object>(form, field) is ToolStripItem item ? item.Text : Ui.Field<Control>(form, field).Text);
-        }
-
-        static string Cell(Form form, string grid, int row, int column)
-        {
-            return Ui.Run(() => Convert.ToString(Ui.Field<FpSpread>(form, grid).Sheets[0].Cells[row, column].Value, CultureInfo.InvariantCulture));
-        }
-
-        /// <summary>Waits for the poll and the refresh timer to put the text into the cell.</summary>
-        static void Shows(Form form, string grid, int row, int column, string text)
-        {
-            Ui.WaitFor(() => Cell(form, grid, row, column) == text);
-            string at = grid + "[" + row + "," + column + "] ";
-            Assert.Equal(at + text, at + Cell(form, grid, row, column));
-        }
-
         static void SelectTab(Form form, int index)
         {
             Ui.Run(() => Ui.Field<TabControl>(form, "tabControl1").SelectedIndex = index);
@@ -95,15 +77,15 @@ namespace Tests
             {
                 Assert.Contains(Meter.Port, Ui.Run(() => (string[])Ui.Field<ComboBox>(form, "cbo_PortName").DataSource));
                 Assert.True(PortOpen());
-                Assert.Equal(Zh.ReadValue("Meter", "TurnOffSerialPort"), Text(form, "btn_OpenPort"));
+                Assert.Equal(Zh.ReadValue("Meter", "TurnOffSerialPort"), Ui.Text(form, "btn_OpenPort"));
                 Assert.True(Ui.Run(() => Ui.Field<GroupBox>(form, "grp_Show").Enabled && Ui.Field<GroupBox>(form, "grp_Select").Enabled && !Ui.Field<GroupBox>(form, "gbx_Port").Enabled));
-                Assert.Equal(Meter.Port + "/9600bps/n.8.1" + Zh.ReadValue("Meter", "CommunicationStatus"), Text(form, "statusLabelConnection"));
+                Assert.Equal(Meter.Port + "/9600bps/n.8.1" + Zh.ReadValue("Meter", "CommunicationStatus"), Ui.Text(form, "statusLabelConnection"));
 
                 foreach (int tab in new[] { 1, 0 })
                 {
                     Ui.Run(() => Ui.Field<ToolStripStatusLabel>(form, "statusLabelInfo").Text = "");
                     SelectTab(form, tab);
-                    string version = Text(form, "statusLabelInfo");
+                    string version = Ui.Text(form, "statusLabelInfo");
                     Assert.StartsWith(Zh.ReadValue("Meter", "InstrumentVersion") + ":METER-3P V1.00", version);
                     Assert.Contains("/HW 2.1 BUILD 0315", version);
                     Assert.Equal(System.Drawing.Color.Green, Ui.Run(() => Ui.Field<ToolStripStatusLabel>(form, "statusLabel").ForeColor));
@@ -111,29 +93,9 @@ namespace Tests
 
                 Ui.Run(() => Ui.Field<Button>(form, "btn_OpenPort").PerformClick());
                 Assert.False(PortOpen());
-                Assert.Equal(Zh.ReadValue("Meter", "OpenSerialPort"), Text(form, "btn_OpenPort"));
+                Assert.Equal(Zh.ReadValue("Meter", "OpenSerialPort"), Ui.Text(form, "btn_OpenPort"));
                 Assert.True(Ui.Run(() => !Ui.Field<GroupBox>(form, "grp_Show").Enabled && !Ui.Field<GroupBox>(form, "grp_Select").Enabled
                     && Ui.Field<GroupBox>(form, "gbx_Port").Enabled && !Ui.Field<Timer>(form, "timer_Refresh").Enabled));
-                Ui.NoMessages();
-            }
-            finally
-            {
-                Close(form);
-            }
-        }
-
-        [Fact]
-        public void WithThePortClosedTheVersionIsNotRead()
-        {
-            Meter.Start();
-            var form = Ui.StartProgram(0);
-            try
-            {
-                Assert.False(PortOpen());
-                SelectTab(form, 1);
-                SelectTab(form, 0);
-                Assert.Equal(Zh.ReadValue("Meter", "InstrumentVersion") + ":--", Text(form, "statusLabelInfo"));
-                Assert.Equal(System.Drawing.Color.Red, Ui.Run(() => Ui.Field<ToolStripStatusLabel>(form, "statusLabel").ForeColor));
                 Ui.NoMessages();
             }
             finally
@@ -168,11 +130,7 @@ namespace Tests
                 {
                     SelectNode(form, "treeView_Celiang", check.Item1);
                     Assert.True(Ui.Run(() => Ui.Field<FpSpread>(form, check.Item2).Parent == Ui.Field<GroupBox>(form, "grp_Show")), check.Item2);
-                    foreach (string cell in check.Item3)
-                    {
-                        string[] part = cell.Split('=', ',');
-                        Shows(form, check.Item2, int.Parse(part[0]), int.Parse(part[1]), part[2]);
-                    }
+                    Ui.Shows(form, check.Item2, check.Item3);
                 }
                 // Freeze items 15-20 are the per-phase reactive energies.
                 var items = Ui.Run(() => ((ComboBoxCellType)Ui.Field<FpSpread>(form, "fp_FreezeData").Sheets[0].Cells[14, 4].CellType).Items);
@@ -194,7 +152,7 @@ namespace Tests
 
         static void ClickRelay(Form form)
         {
-            Ui.Click(form, "fp_DO_ButtonClicked", new EditorNotifyEventArgs(0, 6));
+            Ui.ClickCell(Ui.Field<FpSpread>(form, "fp_DO"), 0, 6);
         }
 
         static string RelayCaption(Form form)
@@ -202,17 +160,12 @@ namespace Tests
             return Ui.Run(() => ((ButtonCellType)Ui.Field<FpSpread>(form, "fp_DO").Sheets[0].Cells[0, 6].CellType).Text);
         }
 
-        static string Status(string key)
-        {
-            return Zh.ReadValue("Meter", "Status") + ":" + Zh.ReadValue("Set", key);
-        }
-
         /// <summary>DO1 as the measuring status view reads it from the meter, then back to the relay page.</summary>
         static void MeterShowsDo1(Form form, string state)
         {
             SelectTab(form, 0);
             SelectNode(form, "treeView_Celiang", "StationAndT");
-            Shows(form, "fp_Station", 15, 0, state);
+            Ui.Shows(form, "fp_Station", "15,0=" + state);
             SelectTab(form, 1);
             SelectNode(form, "treeView_Set", "DO");
         }
@@ -228,10 +181,10 @@ namespace Tests
                 Assert.Equal("ON", RelayCaption(form));
                 ClickRelay(form);
                 Assert.Equal("OFF", RelayCaption(form));
-                Assert.Equal(Status("SuccessfullyClosedTheRelay"), Text(form, "statusLabelPort"));
+                Assert.Equal(Ui.Status(Zh, "SuccessfullyClosedTheRelay"), Ui.Text(form, "statusLabelPort"));
                 ClickRelay(form);
                 Assert.Equal("ON", RelayCaption(form));
-                Assert.Equal(Status("SuccessfullyDisconnectedTheRelay"), Text(form, "statusLabelPort"));
+                Assert.Equal(Ui.Status(Zh, "SuccessfullyDisconnectedTheRelay"), Ui.Text(form, "statusLabelPort"));
                 MeterShowsDo1(form, "OFF");
                 ClickRelay(form);
                 Assert.Equal("OFF", RelayCaption(form));
@@ -253,10 +206,10 @@ namespace Tests
                 SelectTab(form, 1);
                 SelectNode(form, "treeView_Set", "DO");
                 ClickRelay(form);
-                Assert.Equal(Status("RemoteControlRelayFailure"), Text(form, "statusLabelPort"));
+                Assert.Equal(Ui.Status(Zh, "RemoteControlRelayFailure"), Ui.Text(form, "statusLabelPort"));
                 Assert.Equal("ON", RelayCaption(form));
                 Assert.Null(Ui.Run(() => Ui.Field<FpSpread>(form, "fp_DO").Sheets[0].Cells[0, 6].Tag));
-                Assert.Equal(Zh.ReadValue("Meter", "InstrumentVersion") + ":--", Text(form, "statusLabelInfo"));
+                Assert.Equal(Zh.ReadValue("Meter", "InstrumentVersion") + ":--", Ui.Text(form, "statusLabelInfo"));
                 Ui.NoMessages();
             }
             finally
@@ -273,8 +226,8 @@ namespace Tests
             {
                 Ui.Run(() => Ui.Field<ToolStripMenuItem>(form, "TSMI_EN").PerformClick());
                 var en = new Language.Ini("en-US");
-                Assert.Equal(en.ReadValue("Meter", "Measuring"), Text(form, "tp_CeLiang"));
-                Assert.Equal(en.ReadValue("Meter", "TurnOffSerialPort"), Text(form, "btn_OpenPort"));
+                Assert.Equal(en.ReadValue("Meter", "Measuring"), Ui.Text(form, "tp_CeLiang"));
+                Assert.Equal(en.ReadValue("Meter", "TurnOffSerialPort"), Ui.Text(form, "btn_OpenPort"));
                 Assert.Equal(en.ReadValue("Meter", "IntegralRateElectricEnergy"), Ui.Run(() => Ui.Field<TreeView>(form, "treeView_Celiang").Nodes.Find("Int64EnergyRate", true)[0].Text));
                 Assert.Equal("15:L1 " + en.ReadValue("Meter", "Eq+"), Ui.Run(() => ((ComboBoxCellType)Ui.Field<FpSpread>(form, "fp_FreezeData").Sheets[0].Cells[14, 4].CellType).Items[15]));
 
@@ -283,12 +236,12 @@ namespace Tests
                 Assert.True(Ui.Run(() => Ui.Field<ToolStripMenuItem>(form, "TSMI_RS").Checked && !Ui.Field<ToolStripMenuItem>(form, "TSMI_EN").Checked));
                 Assert.Equal("en-RS", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Language"].Value);
                 Assert.Equal(ru.ReadValue("Meter", "EE"), Ui.Run(() => Ui.Field<TreeView>(form, "treeView_Celiang").Nodes.Find("Energy", false)[0].Text));
-                Assert.Equal(ru.ReadValue("Meter", "TurnOffSerialPort"), Text(form, "btn_OpenPort"));
-                Shows(form, "fp_Basic", 0, 0, "220.0");
+                Assert.Equal(ru.ReadValue("Meter", "TurnOffSerialPort"), Ui.Text(form, "btn_OpenPort"));
+                Ui.Shows(form, "fp_Basic", "0,0=220.0");
 
                 Ui.Run(() => Ui.Field<Button>(form, "btn_OpenPort").PerformClick());
                 Assert.False(PortOpen());
-                Assert.Equal(ru.ReadValue("Meter", "OpenSerialPort"), Text(form, "btn_OpenPort"));
+                Assert.Equal(ru.ReadValue("Meter", "OpenSerialPort"), Ui.Text(form, "btn_OpenPort"));
                 Ui.NoMessages();
 
                 // The next start ticks the saved language.

@@ -37,18 +37,13 @@ namespace Tests
     public class MultifunctionSettingsTests : IClassFixture<SettingsForm>
     {
         static readonly Language.Ini ini = new Language.Ini("zh-CN");
-        static readonly string Uploaded = Status("UploadSuccessful"), UploadFailed = Status("UploadFailed");
-        static readonly string Downloaded = Status("DownloadSuccessful"), DownloadFailed = Status("DownloadFailed");
+        static readonly string Uploaded = Ui.Status(ini, "UploadSuccessful"), UploadFailed = Ui.Status(ini, "UploadFailed");
+        static readonly string Downloaded = Ui.Status(ini, "DownloadSuccessful"), DownloadFailed = Ui.Status(ini, "DownloadFailed");
         readonly Form form;
 
         public MultifunctionSettingsTests(SettingsForm shared)
         {
             form = shared.Form;
-        }
-
-        static string Status(string key)
-        {
-            return ini.ReadValue("Meter", "Status") + ":" + ini.ReadValue("Set", key);
         }
 
         /// <summary>Opens the stand-in's port for the meter address and shows the settings tab.</summary>
@@ -98,30 +93,17 @@ namespace Tests
         }
 
         /// <summary>Calls the handler a button raises and returns the status bar text.</summary>
-        string Click(string handler, EventArgs e = null)
+        string Click(string handler)
         {
-            Ui.Click(form, handler, e);
-            return Ui.Run(() => Ui.Field<ToolStripStatusLabel>(form, "statusLabelPort").Text);
+            Ui.Click(form, handler);
+            return Ui.Text(form, "statusLabelPort");
         }
 
-        /// <summary>Enters text into a cell as its editor would store it (number, list index, tick, date or text).</summary>
-        static void Edit(SheetView sheet, int row, int column, string text)
+        /// <summary>Clicks a button cell of the grid and returns the status bar text.</summary>
+        string ClickCell(string grid, int row, int column)
         {
-            Ui.Run(() =>
-            {
-                var type = sheet.Cells[row, column].CellType ?? sheet.Rows[row].CellType ?? sheet.Columns[column].CellType;
-                var combo = type as ComboBoxCellType;
-                object value = text;
-                if (type is NumberCellType)
-                    value = double.Parse(text, CultureInfo.InvariantCulture);
-                else if (type is CheckBoxCellType)
-                    value = bool.Parse(text);
-                else if (type is DateTimeCellType)
-                    value = DateTime.Parse(text, CultureInfo.InvariantCulture);
-                else if (combo != null && combo.EditorValue == EditorValue.Index)
-                    value = int.Parse(text);
-                sheet.Cells[row, column].Value = value;
-            });
+            Ui.ClickCell(Ui.Field<FpSpread>(form, grid), row, column);
+            return Ui.Text(form, "statusLabelPort");
         }
 
         static object Value(SheetView sheet, int row, int column)
@@ -186,7 +168,7 @@ namespace Tests
                     Assert.Equal("ON", Ui.Run(() => Ui.Field<ButtonCellType>(form, "ButtonCellTypeB").Text));
                 }
                 foreach (var c in cells)
-                    Edit(sheet, c.Row, c.Column, c.Text);
+                    Ui.Edit(sheet, c.Row, c.Column, c.Text);
                 Assert.Equal(Downloaded, Press("btn_Write"));
                 putBack();
                 Assert.Equal(Uploaded, Press("btn_Read"));
@@ -238,7 +220,7 @@ namespace Tests
             {
                 Assert.Equal(new object[] { "2026-04-01 00:00", "2026-07-01 00:00", "2026-10-01 00:00" }, seeded);
                 for (int row = 2; row <= 4; row++)
-                    Assert.Equal(Downloaded, Click("fp_RateSet_ButtonClicked", new EditorNotifyEventArgs(row, 4)));
+                    Assert.Equal(Downloaded, ClickCell("fp_RateSet", row, 4));
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 for (int row = 2; row <= 4; row++)
                     Assert.Equal("2255-255-01 00:00", Value(sheet, row, 0));
@@ -268,13 +250,13 @@ namespace Tests
             try
             {
                 Assert.Equal("2026-03-15 10:30:00", seeded);
-                Edit(sheet, 8, 0, "2027-02-03 04:05:06");
-                Assert.Equal(Downloaded, Click("fp_Other_ButtonClicked", new EditorNotifyEventArgs(8, 1)));
+                Ui.Edit(sheet, 8, 0, "2027-02-03 04:05:06");
+                Assert.Equal(Downloaded, ClickCell("fp_Other", 8, 1));
                 Ui.Run(() => sheet.Cells[8, 0].Value = seeded);
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 Assert.Equal("2027-02-03 04:05:06", Value(sheet, 8, 0));
 
-                Assert.Equal(Downloaded, Click("fp_Other_ButtonClicked", new EditorNotifyEventArgs(9, 0)));
+                Assert.Equal(Downloaded, ClickCell("fp_Other", 9, 0));
                 Ui.Run(() => sheet.Cells[8, 0].Value = seeded);
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 var shown = DateTime.ParseExact((string)Value(sheet, 8, 0), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
@@ -284,7 +266,7 @@ namespace Tests
             finally
             {
                 Ui.Run(() => sheet.Cells[8, 0].Value = seeded);
-                string restored = Click("fp_Other_ButtonClicked", new EditorNotifyEventArgs(8, 1));
+                string restored = ClickCell("fp_Other", 8, 1);
                 ClosePort(form);
                 Assert.Equal(Downloaded, restored);
             }
@@ -301,7 +283,7 @@ namespace Tests
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 Ui.Run(() => Ui.Field<Button>(form, "btn_OpenPort").PerformClick());
                 Assert.False(Ui.Run(() => Ui.Field<GroupBox>(form, "grp_Show").Enabled));
-                Edit(sheet, 0, 2, "30");
+                Ui.Edit(sheet, 0, 2, "30");
                 Assert.Equal(UploadFailed, Click("btn_Read_Click"));
                 AssertShows("30", Value(sheet, 0, 2));
                 Assert.Equal(DownloadFailed, Click("btn_Write_Click"));
@@ -323,8 +305,8 @@ namespace Tests
                 var sheet = Pick("ZiDingYi");
                 Assert.Equal(Uploaded, Press("btn_Read"));
                 Ui.TakeMessages();
-                Edit(sheet, 0, 1, "0300");
-                Edit(sheet, 10, 3, "1000");
+                Ui.Edit(sheet, 0, 1, "0300");
+                Ui.Edit(sheet, 10, 3, "1000");
                 Assert.Equal(DownloadFailed, Press("btn_Write"));
                 Assert.Equal(new[] { ini.ReadValue("Set", "YSJCQDFWW") }, Ui.TakeMessages());
                 Assert.Equal(Uploaded, Press("btn_Read"));
@@ -348,7 +330,7 @@ namespace Tests
             {
                 var sheet = Pick("Demand");
                 for (int c = 0; c < 4; c++)
-                    Edit(sheet, 0, c, "1");
+                    Ui.Edit(sheet, 0, c, "1");
                 Assert.Equal(DownloadFailed, Press("btn_Write"));
                 Ui.NoMessages();
             }

@@ -28,47 +28,29 @@ namespace Tests
         [Fact]
         public void ExitOnTheLoginEndsTheProgram()
         {
-            var ended = new System.Threading.ManualResetEventSlim();
-            var main = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            Ui.Post(() =>
-            {
-                main.Invoke(null, null);
-                ended.Set();
-            });
-            Form login = null;
-            Assert.True(Ui.WaitFor(() => (login = Ui.OpenForm("FrmLogin")) != null));
+            var login = Ui.StartLogin();
             Ui.Run(() => Ui.Field<Button>(login, "btn_Close").PerformClick());
-            bool endedAlone = ended.Wait(5000);
+            bool endedAlone = Ui.WaitFor(() => Ui.ProgramEnded);
             Ui.Run(() => Ui.OpenForm("Frm多功能表")?.Close());
             Assert.True(endedAlone);
-        }
-
-        /// <summary>The login as the program builds it, shown on the UI thread.</summary>
-        static Form ShowLogin()
-        {
-            return Ui.Run(() =>
-            {
-                var login = new LORDELOR.FrmLogin();
-                login.Show();
-                return (Form)login;
-            });
         }
 
         [Fact]
         public void LoginWithoutAMeterAsksForOne()
         {
-            var login = ShowLogin();
+            var login = Ui.StartLogin();
             Ui.TakeMessages();
             Ui.Run(() => Ui.Field<Button>(login, "btn_Login").PerformClick());
             Assert.Contains(new Language.Ini("zh-CN").ReadValue("Login", "NoMeterSelected"), Ui.TakeMessages());
             Assert.True(Ui.Run(() => login.Visible));
-            Ui.Run(() => login.Close());
+            Ui.Run(() => Ui.Field<Button>(login, "btn_Close").PerformClick());
+            Assert.True(Ui.WaitFor(() => Ui.ProgramEnded));
         }
 
         [Fact]
         public void LanguageMenuWritesTheConfigAndChangesTheTexts()
         {
-            var login = ShowLogin();
+            var login = Ui.StartLogin();
             try
             {
                 Ui.Run(() => Ui.Field<ToolStripMenuItem>(login, "TSMI_EN").PerformClick());
@@ -81,7 +63,7 @@ namespace Tests
             finally
             {
                 Ui.Run(() => Ui.Field<ToolStripMenuItem>(login, "TSMI_CN").PerformClick());
-                Ui.Run(() => login.Close());
+                Ui.Run(() => Ui.Field<Button>(login, "btn_Close").PerformClick());
             }
             Assert.Equal("zh-CN", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Language"].Value);
         }

@@ -21,7 +21,6 @@ namespace Tests
     {
         static readonly Language.Ini zh = new Language.Ini("zh-CN");
         static readonly Language.Ini en = new Language.Ini("en-US");
-        static readonly MethodInfo effectiveType = typeof(SheetView).GetMethod("EffectiveCellType", BindingFlags.NonPublic | BindingFlags.Instance);
 
         Form form;
         Language.Ini lang;      // the texts of the language the form started in
@@ -29,8 +28,8 @@ namespace Tests
 
         static BaseData.Modbus Line => Ui.Static<BaseData.Modbus>("LORDELOR.GlobalClass", "mdbs");
 
-        /// <summary>Starts the program on the node, searches the ports, picks the stand-in's and opens it.</summary>
-        void Open(int node)
+        /// <summary>Starts the program on the node, searches the ports, picks the stand-in's (or the one given) and opens it.</summary>
+        void Open(int node, string port = null, int readTimeout = 1000)
         {
             Meter.Start();
             form = Ui.StartProgram(node);
@@ -38,7 +37,8 @@ namespace Tests
             Ui.Run(() =>
             {
                 F<Button>("btn_SerachPort").PerformClick();
-                F<ComboBox>("cbo_PortName").SelectedItem = Meter.Port;
+                F<ComboBox>("cbo_PortName").SelectedItem = port ?? Meter.Port;
+                F<NumericUpDown>("nud_ReadTimeOut").Value = readTimeout;
                 F<Button>("btn_OpenPort").PerformClick();
             });
             Assert.True(Line.IsOpen(), Line.modbusStatus);
@@ -76,12 +76,6 @@ namespace Tests
             return F<FpSpread>(grid).Sheets[0];
         }
 
-        /// <summary>A cell's value as text, read on the UI thread.</summary>
-        string Cell(string grid, int row, int column)
-        {
-            return Ui.Run(() => Convert.ToString(Sheet(grid).Cells[row, column].Value, CultureInfo.CurrentCulture));
-        }
-
         /// <summary>Cells' values as text, at row, column pairs.</summary>
         string[] Cells(string grid, params int[] at)
         {
@@ -94,21 +88,14 @@ namespace Tests
             });
         }
 
-        /// <summary>Waits for the 1-second poll to show the value in the cell.</summary>
-        void Polled(string grid, int row, int column, string expected)
-        {
-            if (!Ui.WaitFor(() => Convert.ToString(Sheet(grid).Cells[row, column].Value) == expected, 10000))
-                Assert.Equal(expected, Cell(grid, row, column) + " " + string.Join(" | ", Ui.TakeMessages()));
-        }
-
         string Text(string control)
         {
-            return Ui.Run(() => F<object>(control).GetType().GetProperty("Text").GetValue(F<object>(control)) as string);
+            return Ui.Text(form, control);
         }
 
         string Status(string key)
         {
-            return lang.ReadValue("Meter", "Status") + ":" + lang.ReadValue("Set", key);
+            return Ui.Status(lang, key);
         }
 
         /// <summary>Calls a handler with its control as sender, as a click on it would.</summary>
@@ -181,16 +168,10 @@ namespace Tests
             });
         }
 
-        /// <summary>Enters texts in a row's cells from the column on, as their editors store them (a number cell keeps a double).</summary>
+        /// <summary>Enters texts in a row's cells from the column on.</summary>
         void Enter(string grid, int row, int column, params string[] texts)
         {
-            Ui.Run(() =>
-            {
-                var s = Sheet(grid);
-                for (int c = column; c < column + texts.Length; c++)
-                    s.Cells[row, c].Value = effectiveType.Invoke(s, new object[] { row, c }) is NumberCellType
-                        ? (object)double.Parse(texts[c - column], CultureInfo.InvariantCulture) : texts[c - column];
-            });
+            Ui.Edit(Sheet(grid), row, column, texts);
         }
 
         /// <summary>Picks a combo cell's item as its editor stores it (the index or the text).</summary>
@@ -216,7 +197,7 @@ namespace Tests
 
         void Relay(int row)
         {
-            Ui.Click(form, "fp_DO_ButtonClicked", new EditorNotifyEventArgs(row, 6));
+            Ui.ClickCell(F<FpSpread>("fp_DO"), row, 6);
         }
 
         // ---- port and measuring ----
@@ -252,7 +233,8 @@ namespace Tests
             Assert.Equal(Color.Red, Ui.Run(() => F<ToolStripStatusLabel>("tssl3").ForeColor));
             Ui.Click(form, "btn_Write_Click");
             Assert.Equal(Status("DownloadFailed"), Text("statusLabel"));
-            Relay(0);
+            // The grid is disabled with the port: its handler, as the click would call it.
+            Ui.Click(form, "fp_DO_ButtonClicked", new EditorNotifyEventArgs(0, 6));
             Assert.Equal(Status("RemoteControlRelayFailure"), Text("statusLabel"));
             Assert.Equal("OFF", Caption(0));
             Ui.TakeMessages();
@@ -267,27 +249,22 @@ namespace Tests
         {
             Open(node);
             bool ammeter = node == 1;
-            Polled("fp_Basic", 3, 0, "50.00");
-            Assert.Equal("0.50", Cell("fp_Basic", 4, 0));
+            Ui.Shows(form, "fp_Basic", "3,0=50.00", "4,0=0.50");
             Assert.Equal(lang.ReadValue("Meter", ammeter ? "UnbalanceCurrent" : "UnbalanceVoltage"),
                 Ui.Run(() => Sheet("fp_Basic").RowHeader.Cells.Get(4, 0).Value));
             Assert.Equal(new[] { !ammeter, !ammeter, ammeter }, Ui.Run(() => new[] { Sheet("fp_Basic").Rows[0].Visible, Sheet("fp_Basic").Rows[1].Visible, Sheet("fp_Basic").Rows[2].Visible }));
             if (ammeter)
-                Assert.Equal(new[] { "5.000", "5.000", "5.000" }, Cells("fp_Basic", 2, 0, 2, 1, 2, 2));
+                Ui.Shows(form, "fp_Basic", "2,0=5.000", "2,1=5.000", "2,2=5.000");
             else
-                Assert.Equal(new[] { "220.0", "220.0", "380.0", "380.0", "220.000", "380.000" },
-                    Cells("fp_Basic", 0, 0, 0, 2, 1, 0, 1, 2, 0, 3, 1, 3));
+                Ui.Shows(form, "fp_Basic", "0,0=220.0", "0,2=220.0", "1,0=380.0", "1,2=380.0", "0,3=220.000", "1,3=380.000");
 
             Measuring("StationAndT");
-            Polled("fp_Station", 10, 0, "1520");
             int alarmRow = ammeter ? 2 : 0;      // Ia> (0x0501 b0) / Ua> (0x0500 b0)
-            Assert.Equal(new[] { "ON", "OFF", "OFF", "OFF" }, Cells("fp_Station", alarmRow, 0, alarmRow, 4, alarmRow, 1, 3, 0));
+            Ui.Shows(form, "fp_Station", "10,0=1520", "10,1=873", "10,2=12", "10,3=4", "12,0=31", "12,1=17", "12,2=5", "12,3=2",
+                "6,0=ON", "6,1=OFF", "8,0=ON", "8,1=OFF", "8,2=ON", "8,3=OFF",
+                alarmRow + ",0=ON", alarmRow + ",4=OFF", alarmRow + ",1=OFF", "3,0=OFF");
             Assert.Equal(Color.Red, Ui.Run(() => Sheet("fp_Station").Cells[alarmRow, 0].ForeColor));
             Assert.True(Ui.Run(() => Sheet("fp_Station").Rows[alarmRow].Visible));
-            Assert.Equal(new[] { "ON", "OFF" }, Cells("fp_Station", 6, 0, 6, 1));
-            Assert.Equal(new[] { "ON", "OFF", "ON", "OFF" }, Cells("fp_Station", 8, 0, 8, 1, 8, 2, 8, 3));
-            Assert.Equal(new[] { "1520", "873", "12", "4" }, Cells("fp_Station", 10, 0, 10, 1, 10, 2, 10, 3));
-            Assert.Equal(new[] { "31", "17", "5", "2" }, Cells("fp_Station", 12, 0, 12, 1, 12, 2, 12, 3));
         }
 
         [Fact]
@@ -295,11 +272,8 @@ namespace Tests
         {
             Open(1);
             Measuring("ZiDingYiRead");
-            Polled("fp_ZiDingYiRead", 0, 1, "220.000");
-            Assert.Equal(new[] { "0006", "--", "002C", "50.000", "0036", "1" },
-                Cells("fp_ZiDingYiRead", 0, 0, 1, 1, 20, 0, 20, 1, 24, 0, 24, 1));
-            Assert.Equal(new[] { "0300", "220.000", "0302", "1.100", "050C", "873", "--" },
-                Cells("fp_ZiDingYiRead", 6, 2, 6, 3, 8, 2, 8, 3, 4, 2, 4, 3, 5, 3));
+            Ui.Shows(form, "fp_ZiDingYiRead", "0,0=0006", "0,1=220.000", "1,1=--", "20,0=002C", "20,1=50.000", "24,0=0036", "24,1=1",
+                "6,2=0300", "6,3=220.000", "8,2=0302", "8,3=1.100", "4,2=050C", "4,3=873", "5,3=--");
         }
 
         // ---- settings: download, then upload into a blank grid ----
@@ -354,7 +328,7 @@ namespace Tests
             Settings("AO");
             Assert.Equal(Status("UploadSuccessful"), Upload());
             Assert.Equal(new[] { "1", "1" }, Cells("fp_AO", 1, 0, 1, 1));
-            Assert.StartsWith("400.0", Cell("fp_AO", 1, 3));
+            Assert.StartsWith("400.0", Ui.Cell(form, "fp_AO", 1, 3));
             Assert.EndsWith("F", Items("fp_AO", 1, 1)[frequency]);
             Pick("fp_AO", 0, 0, 2);
             Pick("fp_AO", 0, 1, 0);
@@ -538,8 +512,7 @@ namespace Tests
             Assert.True(Ui.Run(() => F<GroupBox>("groupBox3").Visible && !F<GroupBox>("groupBox1").Visible && !F<GroupBox>("gb_InputSingleCalibration").Visible && !F<Button>("btn_EnterOrExit").Visible));
             Ui.Run(() => F<Button>("btn_MaiChongNumClear").PerformClick());
             Measuring("StationAndT");
-            Polled("fp_Station", 12, 0, "31");
-            Assert.Equal(new[] { "0", "0", "0", "17" }, Cells("fp_Station", 10, 0, 10, 1, 10, 3, 12, 1));
+            Ui.Shows(form, "fp_Station", "12,0=31", "10,0=0", "10,1=0", "10,3=0", "12,1=17");
             Ui.Run(() => F<TabControl>("tabControl1").SelectedIndex = 2);
             Ui.Run(() => F<Button>("btn_DIChangeNumClear").PerformClick());
             Assert.Equal(new ushort[8], Regs("52A", 8));
@@ -550,25 +523,61 @@ namespace Tests
             Assert.DoesNotContain(messages, m => m.Contains(lang.ReadValue("Calibration", "Faild")));
         }
 
+        /// <summary>
+        /// The factory handlers, called as their hidden buttons would call them, put their 0x0E
+        /// frames on the line, read here at the far end by a device of the test's own.
+        /// </summary>
         [Fact]
         public void FactoryCalibrationBehindTheGateSendsItsFramesAndReports()
         {
-            Open(2);
-            Ui.Run(() => F<TabControl>("tabControl1").SelectedIndex = 2);
-            Assert.False(Ui.Run(() => F<Button>("btn_EnterOrExit").Visible));
-            Assert.Equal("进入校准", Text("btn_EnterOrExit"));
-            Call("btn_EnterOrExit_Click", "btn_EnterOrExit");
-            Assert.Equal("退出校准", Text("btn_EnterOrExit"));
-            Assert.True(Ui.Run(() => F<GroupBox>("gb_InputSingleCalibration").Enabled));
-            Ui.TakeMessages();
-            Call("btn_fu_Click", "btn_fu");
-            Call("btn_fu_Click", "btn_UI");
-            Call("btn_fu_Click", "btn_ACSave");
-            Call("btn_SetPCB_Click", "btn_SetPCB");
-            Assert.Equal(new[] { "确认源已接入?", "确认源已接入?", "保存成功", "设置模块成功" }, Ui.TakeMessages().FindAll(m => !m.Contains("Exception")).ToArray());
-            Call("btn_EnterOrExit_Click", "btn_EnterOrExit");
-            Assert.Equal("进入校准", Text("btn_EnterOrExit"));
-            Assert.False(Ui.Run(() => F<GroupBox>("gb_InputSingleCalibration").Enabled));
+            string port = "/dev/ttyUSB" + (3000 + System.Diagnostics.Process.GetCurrentProcess().Id % 1000);
+            using (var device = ModbusFakeDevice.Serial(ModbusFakeDevice.Frame(0x01, 0x0E, 0x00), port))
+            {
+                Open(2, port, 200);
+                Ui.Run(() => F<TabControl>("tabControl1").SelectedIndex = 2);
+                Assert.False(Ui.Run(() => F<Button>("btn_EnterOrExit").Visible));
+                Assert.Equal("进入校准", Text("btn_EnterOrExit"));
+                Call("btn_EnterOrExit_Click", "btn_EnterOrExit");
+                Assert.Equal("退出校准", Text("btn_EnterOrExit"));
+                Assert.True(Ui.Run(() => F<GroupBox>("gb_InputSingleCalibration").Enabled));
+                Ui.TakeMessages();
+                Call("btn_fu_Click", "btn_fu");
+                Call("btn_fu_Click", "btn_UI");
+                Call("btn_fu_Click", "btn_ACSave");
+                Ui.Run(() =>
+                {
+                    F<ComboBox>("cbx_Module").SelectedIndex = 2;
+                    F<ComboBox>("cbx_Chinese").SelectedIndex = 0;
+                    F<ComboBox>("cbx_XieBo").SelectedIndex = 1;
+                });
+                Call("btn_SetPCB_Click", "btn_SetPCB");
+                Call("btn_AllClear_Click", "btn_AllClear");
+                Assert.Equal(new[] { "确认源已接入?", "确认源已接入?", "保存成功", "设置模块成功", Text("btn_AllClear") + " " + lang.ReadValue("Calibration", "Sucessfully") },
+                    Ui.TakeMessages().ToArray());
+                Call("btn_EnterOrExit_Click", "btn_EnterOrExit");
+                Assert.Equal("进入校准", Text("btn_EnterOrExit"));
+                Assert.False(Ui.Run(() => F<GroupBox>("gb_InputSingleCalibration").Enabled));
+
+                // In order, among the poll's reads: enter, reset coefficient, voltage/current, save,
+                // set module (module, language, harmonics), clear all, exit.
+                byte[][] frames =
+                {
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0xAA, 0x00, 0x55, 0x55, 0x55, 0x55),
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0xA0, 0x00, 0x55, 0x55, 0x55, 0x55),
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0xA0, 0x01, 0x55, 0x55, 0x55, 0x55),
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0xA0, 0x05, 0x55, 0x55, 0x55, 0x55),
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0xA8, 0x00, 0x02, 0x00, 0x01, 0x55),
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0xA7, 0x66, 0x11, 0x55, 0x55, 0x55),
+                    ModbusFakeDevice.Frame(0x01, 0x0E, 0x55, 0x00, 0x55, 0x55, 0x55, 0x55),
+                };
+                string line = BitConverter.ToString(device.Received);
+                int at = 0;
+                foreach (byte[] frame in frames)
+                {
+                    at = line.IndexOf(BitConverter.ToString(frame), at, StringComparison.Ordinal);
+                    Assert.True(at >= 0, BitConverter.ToString(frame) + " not on the line after the frames before it: " + line);
+                }
+            }
         }
 
         [Fact]

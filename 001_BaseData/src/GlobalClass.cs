@@ -12,21 +12,9 @@ namespace BaseData
         public static bool blWriteLog;
     }
 
-    /// <summary>Holds one string and raises ValueChanged on every assignment.</summary>
+    /// <summary>Holds one string.</summary>
     public class ClsString
     {
-        private string strValue;
-        public event EventHandler ValueChanged;
-
-        public string StrValue
-        {
-            get { return strValue; }
-            set
-            {
-                strValue = value;
-                if (ValueChanged != null)
-                    ValueChanged(this, null);
-            }
-        }
+        public string StrValue { get; set; }
     }
 }

@@ -11,19 +11,19 @@ namespace FarPoint.Win.Spread.CellType
     /// <summary>Marker for the cell types a Cell, Row or Column can carry.</summary>
     public interface ICellType { }
 
-    /// <summary>Holds a string; a person's entry is limited to MaxLength characters.</summary>
+    /// <summary>Holds a string; a person's entry is limited to MaxLength characters when set.</summary>
     public class TextCellType : ICellType
     {
-        public int MaxLength { get; set; } = 255;
+        public int MaxLength { get; set; }
     }
 
-    /// <summary>Holds a double; a person's entry must lie in MinimumValue..MaximumValue and is
+    /// <summary>Holds a double; a person's entry must lie in MinimumValue..MaximumValue, where set, and is
     /// rounded to DecimalPlaces (a negative DecimalPlaces means the culture's default).</summary>
     public class NumberCellType : ICellType
     {
         public int DecimalPlaces { get; set; } = -1;
-        public double MinimumValue { get; set; } = -99999999999999d;
-        public double MaximumValue { get; set; } = 99999999999999d;
+        public double MinimumValue { get; set; } = double.MinValue;
+        public double MaximumValue { get; set; } = double.MaxValue;
         /// <summary>Text shown while the cell is empty.</summary>
         public string NullDisplay { get; set; }
         /// <summary>Stored only; Up/Down in the editor step the value by one either way.</summary>

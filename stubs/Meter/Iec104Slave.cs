@@ -1,5 +1,5 @@
-// Stand-in for the electricity meter (test use only): its IEC 60870-5-104 outstation on
-// 127.0.0.1, as the BaseData IEC104 master expects it (device-wire-contract.md §3.4).
+// Stand-in for the electricity meter: its IEC 60870-5-104 outstation on
+// 127.0.0.1, as the BaseData IEC104 master expects it.
 // Every reply to one request goes out in a single send, so no APDU is ever split.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the electricity meter (test use only): the meter's data in memory.
+// Stand-in for the electricity meter: the meter's data in memory.
 // Holding registers (input registers share them), coils and discrete inputs, seeded from a text
 // file. Every access goes through one lock, because the serial, TCP and IEC 104 threads share it.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the electricity meter (test use only): its Modbus RTU slave, on a serial line
+// Stand-in for the electricity meter: its Modbus RTU slave, on a serial line
 // (the far end of a pseudo-terminal, opened as a plain file) and on TCP at 127.0.0.1, where the
 // masters send RTU frames with CRC, or vendor 0x0E frames behind a 6-byte header 00 00 00 00 00 LL.
 // A frame ends at a gap of silence on the line. Each reply goes out in one write.

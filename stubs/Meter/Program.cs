@@ -1,4 +1,4 @@
-// Stand-in for the electricity meter (test use only). Starts the listeners named on the command line:
+// Stand-in for the electricity meter. Starts the listeners named on the command line:
 //   MeterStandIn.exe --seed FILE [--serial PTY] [--tcp PORT] [--iec PORT] [--address N]
 // and prints one line per listener when it is ready ("serial ready", "tcp ready PORT", "iec104 ready PORT").
 using System;

@@ -1,5 +1,5 @@
 /*
- * Stands in for the serial line's modem control (test use only): lets Mono's SerialPort open a
+ * Stands in for the serial line's modem control: lets Mono's SerialPort open a
  * pseudo-terminal as if it were a serial port. Load it into the process that opens the port:
  *     gcc -shared -fPIC -o ptyshim.so ptyshim.c -ldl
  *     LD_PRELOAD=/path/to/ptyshim.so mono program.exe

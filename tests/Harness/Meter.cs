@@ -62,7 +62,7 @@ namespace Tests.Harness
             }
         }
 
-        /// <summary>Stops the stand-in and the line, by their process ids.</summary>
+        /// <summary>Stops the stand-in and the line, by their process ids, and removes the line's links.</summary>
         public static void Stop()
         {
             lock (gate)
@@ -74,6 +74,11 @@ namespace Tests.Harness
                         p.Kill();
                         p.WaitForExit(2000);
                     }
+                }
+                if (socat != null)
+                {
+                    File.Delete(Port);
+                    File.Delete(FarPort);
                 }
                 standIn = socat = null;
             }

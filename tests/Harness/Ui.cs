@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
 
 namespace Tests.Harness
 {
@@ -117,11 +121,8 @@ namespace Tests.Harness
                 .Invoke(form, new object[] { form, e ?? EventArgs.Empty }));
         }
 
-        /// <summary>
-        /// Runs Program.Main on the UI thread, as the program starts, picks the login's tree node
-        /// (0 multifunction, 1 ammeter, 2 voltmeter), logs in and returns the meter form that opens.
-        /// </summary>
-        public static Form StartProgram(int node)
+        /// <summary>Runs Program.Main on the UI thread, as the program starts, and returns its login.</summary>
+        public static Form StartLogin()
         {
             // An earlier start's Main returns once its form is closed, and the poll threads of that
             // form end within their 1-second pause.
@@ -133,6 +134,7 @@ namespace Tests.Harness
             var config = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             config.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(config, null);
             var main = typeof(LORDELOR.FrmLogin).Assembly.GetType("LORDELOR.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            running = true;
             Post(() =>
             {
                 try
@@ -141,12 +143,26 @@ namespace Tests.Harness
                 }
                 finally
                 {
+                    running = false;
                     EndProgram();
                 }
             });
             Form login = null;
             if (!WaitFor(() => (login = OpenForm("FrmLogin")) != null))
                 throw new InvalidOperationException("the login did not open");
+            return login;
+        }
+
+        /// <summary>Whether the Program.Main last started has returned.</summary>
+        public static bool ProgramEnded => !running;
+
+        /// <summary>
+        /// Starts the program, picks the login's tree node (0 multifunction, 1 ammeter, 2 voltmeter),
+        /// logs in and returns the meter form that opens.
+        /// </summary>
+        public static Form StartProgram(int node)
+        {
+            var login = StartLogin();
             Run(() =>
             {
                 var tree = Field<TreeView>(login, "treeView1");
@@ -160,6 +176,7 @@ namespace Tests.Harness
             return meter;
         }
 
+        static volatile bool running;
         static Form meterShown;
         static DateTime programEnded;
 
@@ -205,14 +222,95 @@ namespace Tests.Harness
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>The status line's text for the key, in that language.</summary>
+        public static string Status(Language.Ini lang, string key)
+        {
+            return lang.ReadValue("Meter", "Status") + ":" + lang.ReadValue("Set", key);
+        }
+
+        /// <summary>The text of a form's control or tool strip item.</summary>
+        public static string Text(object form, string field)
+        {
+            return Run(() => Field<object>(form, field) is ToolStripItem item ? item.Text : Field<Control>(form, field).Text);
+        }
+
+        /// <summary>A cell's value as text.</summary>
+        public static string Cell(object form, string grid, int row, int column)
+        {
+            return Run(() => Convert.ToString(Field<FpSpread>(form, grid).Sheets[0].Cells[row, column].Value, CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>Waits, up to 10 s, until the grid's cells show the texts ("row,column=text"), then asserts them.</summary>
+        public static void Shows(object form, string grid, params string[] cells)
+        {
+            var at = cells.Select(c => c.Split(new[] { ',', '=' }, 3)).ToArray();
+            string[] shown = null;
+            WaitFor(() =>
+            {
+                shown = at.Select(p => p[0] + "," + p[1] + "=" + Cell(form, grid, int.Parse(p[0]), int.Parse(p[1]))).ToArray();
+                return shown.SequenceEqual(cells);
+            }, 10000);
+            Xunit.Assert.Equal(cells, shown);
+        }
+
         /// <summary>The item a combo cell shows: the one its value picks, as its editor stores it (null: none).</summary>
-        public static string Item(FarPoint.Win.Spread.SheetView sheet, int row, int column)
+        public static string Item(SheetView sheet, int row, int column)
         {
             var cell = sheet.Cells[row, column];
-            var type = (FarPoint.Win.Spread.CellType.ComboBoxCellType)cell.CellType;
-            if (type.EditorValue == FarPoint.Win.Spread.CellType.EditorValue.Index)
+            var type = (ComboBoxCellType)cell.CellType;
+            if (type.EditorValue == EditorValue.Index)
                 return type.Items[Convert.ToInt32(cell.Value)];
             return Array.Find(type.Items, i => i == Convert.ToString(cell.Value));
+        }
+
+        /// <summary>
+        /// Enters texts into a row's cells from the column on, as their editors would store them
+        /// (a number, a list index, a tick, a date or the text).
+        /// </summary>
+        public static void Edit(SheetView sheet, int row, int column, params string[] texts)
+        {
+            Run(() =>
+            {
+                for (int c = column; c < column + texts.Length; c++)
+                {
+                    string text = texts[c - column];
+                    var type = sheet.Cells[row, c].CellType ?? sheet.Rows[row].CellType ?? sheet.Columns[c].CellType;
+                    var combo = type as ComboBoxCellType;
+                    object value = text;
+                    if (type is NumberCellType)
+                        value = double.Parse(text, CultureInfo.InvariantCulture);
+                    else if (type is CheckBoxCellType)
+                        value = bool.Parse(text);
+                    else if (type is DateTimeCellType)
+                        value = DateTime.Parse(text, CultureInfo.InvariantCulture);
+                    else if (combo != null && combo.EditorValue == EditorValue.Index)
+                        value = int.Parse(text);
+                    sheet.Cells[row, c].Value = value;
+                }
+            });
+        }
+
+        /// <summary>
+        /// Clicks a cell of a shown, enabled grid with the left button, where the grid draws it
+        /// (unscrolled), so that the grid raises its own events, as a person's click does.
+        /// </summary>
+        public static void ClickCell(FpSpread grid, int row, int column)
+        {
+            Run(() =>
+            {
+                Xunit.Assert.True(grid.Visible && grid.Enabled, grid.Name + " cannot be clicked");
+                var sheet = grid.Sheets[0];
+                int x = 1 + (sheet.RowHeader.Visible ? (int)Math.Round(sheet.RowHeader.Columns[0].Width) : 0), y = 1;
+                for (int r = 0; sheet.ColumnHeader.Visible && r < sheet.ColumnHeader.RowCount; r++)
+                    y += sheet.ColumnHeader.Rows[r].Visible ? (int)Math.Round(sheet.ColumnHeader.Rows[r].Height) : 0;
+                for (int c = 0; c < column; c++)
+                    x += sheet.Columns[c].Visible ? (int)Math.Round(sheet.Columns[c].Width) : 0;
+                for (int r = 0; r < row; r++)
+                    y += sheet.Rows[r].Visible ? (int)Math.Round(sheet.Rows[r].Height) : 0;
+                var at = new MouseEventArgs(MouseButtons.Left, 1, x + (int)sheet.Columns[column].Width / 2, y + (int)sheet.Rows[row].Height / 2, 0);
+                foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { at });
+            });
         }
 
         /// <summary>Waits up to the timeout until the condition, read on the UI thread, holds.</summary>

@@ -8,7 +8,7 @@ namespace Language
     /// <summary>
     /// The interface texts of one language, read from Language\&lt;code&gt;.ini beside the
     /// program. The file is UTF-8 with [Section] lines and key=value lines; lines starting with
-    /// ';' or '#' are comments. It is read once, in the constructor.
+    /// ';' are comments. It is read once, in the constructor.
     /// </summary>
     public class Ini
     {
@@ -26,7 +26,7 @@ namespace Language
             foreach (string rawLine in File.ReadAllLines(path, Encoding.UTF8))
             {
                 string line = rawLine.Trim();
-                if (line.Length == 0 || line[0] == ';' || line[0] == '#')
+                if (line.Length == 0 || line[0] == ';')
                 {
                     continue;
                 }
