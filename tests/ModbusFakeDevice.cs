@@ -116,7 +116,7 @@ namespace Tests
                         for (int i = 0; i < n; i++)
                             got.Add(buf[i]);
                         lock (sync)
-                            received.AddRange(got.GetRange(got.Count - n, n));
+                            received.AddRange(new ArraySegment<byte>(buf, 0, n));
                         if (got.Count < 8)
                             continue;
                         lock (sync)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
@@ -83,7 +82,7 @@ namespace Tests
             {
                 var v = new string[at.Length / 2];
                 for (int i = 0; i < v.Length; i++)
-                    v[i] = Convert.ToString(Sheet(grid).Cells[at[2 * i], at[2 * i + 1]].Value, CultureInfo.CurrentCulture);
+                    v[i] = Ui.Cell(form, grid, at[2 * i], at[2 * i + 1]);
                 return v;
             });
         }
