@@ -253,7 +253,7 @@ namespace Tests
                 Ui.Run(() => Sheet("fp_Basic").RowHeader.Cells.Get(4, 0).Value));
             Assert.Equal(new[] { !ammeter, !ammeter, ammeter }, Ui.Run(() => new[] { Sheet("fp_Basic").Rows[0].Visible, Sheet("fp_Basic").Rows[1].Visible, Sheet("fp_Basic").Rows[2].Visible }));
             if (ammeter)
-                Ui.Shows(form, "fp_Basic", "2,0=5.000", "2,1=5.000", "2,2=5.000");
+                Ui.Shows(form, "fp_Basic", "2,0=5.000", "2,1=5.000", "2,2=5.000", "2,3=1234.500");
             else
                 Ui.Shows(form, "fp_Basic", "0,0=220.0", "0,2=220.0", "1,0=380.0", "1,2=380.0", "0,3=220.000", "1,3=380.000");
 

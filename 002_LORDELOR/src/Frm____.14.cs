@@ -44,7 +44,7 @@ namespace LORDELOR
                     }
                     fp_Basic.Sheets[0].Cells[0, 3].Value = fBasic[21].ToString("f3");
                     fp_Basic.Sheets[0].Cells[1, 3].Value = fBasic[22].ToString("f3");
-                    fp_Basic.Sheets[0].Cells[2, 3].Value = fBasic[22].ToString("f3");
+                    fp_Basic.Sheets[0].Cells[2, 3].Value = fBasic[20].ToString("f3");
                     fp_Basic.Sheets[0].Cells[3, 0].Value = fBasic[19].ToString("f2");
                     fp_Basic.Sheets[0].Cells[4, 0].Value = fBasic[23].ToString("f2"); 
                 }
