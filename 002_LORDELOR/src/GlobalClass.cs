@@ -208,8 +208,20 @@ namespace LORDELOR
                 {
                     lock (mdbsTcpIP)
                     {
-                        booResult = mdbsTcpIP.SendFc05(strDeviceAddress,( (iChannel - 1).ToString("X4")), boo);
-                        strMsg = mdbsTcpIP.modbusStatus;
+                        if (mdbsTcpIP.Open(strIP, iPort))
+                        {
+                            booResult = mdbsTcpIP.SendFc05(strDeviceAddress,( (iChannel - 1).ToString("X4")), boo);
+                            strMsg = mdbsTcpIP.modbusStatus;
+                            if (!mdbsTcpIP.Close())
+                            {
+                                strMsg = mdbsTcpIP.modbusStatus;
+                                return false;
+                            }
+                        }
+                        else
+                        {
+                            strMsg = mdbsTcpIP.modbusStatus;
+                        }
                         return booResult;
                     }
 
