@@ -89,6 +89,11 @@ namespace Tests
                     Assert.Contains("/HW 2.1 BUILD 0315", version);
                     Assert.Equal(System.Drawing.Color.Green, Ui.Run(() => Ui.Field<ToolStripStatusLabel>(form, "statusLabel").ForeColor));
                 }
+                // Away from measuring and back within one pass: the earlier poll thread ends, the new one polls on.
+                var first = Ui.Field<System.Threading.Thread>(form, "communicationThread");
+                Ui.Run(() => Ui.Field<TabControl>(form, "tabControl1").SelectedIndex = 1);
+                SelectTab(form, 0);
+                Assert.True(Ui.WaitFor(() => !first.IsAlive) && Ui.Field<System.Threading.Thread>(form, "communicationThread").IsAlive);
 
                 Ui.Run(() => Ui.Field<Button>(form, "btn_OpenPort").PerformClick());
                 Assert.False(PortOpen());

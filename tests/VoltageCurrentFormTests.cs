@@ -256,6 +256,11 @@ namespace Tests
                 Ui.Shows(form, "fp_Basic", "2,0=5.000", "2,1=5.000", "2,2=5.000", "2,3=1234.500");
             else
                 Ui.Shows(form, "fp_Basic", "0,0=220.0", "0,2=220.0", "1,0=380.0", "1,2=380.0", "0,3=220.000", "1,3=380.000");
+            // Away from measuring and back within one pass: the earlier poll thread ends, the new one polls on.
+            var first = F<System.Threading.Thread>("pollThread");
+            Ui.Run(() => F<TabControl>("tabControl1").SelectedIndex = 1);
+            Measuring("basic");
+            Assert.True(Ui.WaitFor(() => !first.IsAlive) && F<System.Threading.Thread>("pollThread").IsAlive);
 
             Measuring("StationAndT");
             int alarmRow = ammeter ? 2 : 0;      // Ia> (0x0501 b0) / Ua> (0x0500 b0)

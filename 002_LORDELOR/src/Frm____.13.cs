@@ -395,10 +395,10 @@ namespace LORDELOR
         {
             try
             {
-                // The loop runs while clsbool.StrValue stays true, so clearing it ends the thread
-                // after the current pass and its one-second sleep. Nothing joins the thread, so a
-                // new one can start before the old one has left the loop.
-                while (GlobalClass.clsbool.StrValue)
+                // The loop runs while clsbool.StrValue stays true and this is the latest poll
+                // thread, so clearing the flag, or starting a newer thread, ends it after the
+                // current pass and its one-second sleep.
+                while (GlobalClass.clsbool.StrValue && pollThread == Thread.CurrentThread)
                 {
                     if (GlobalClass.mdbs.IsOpen())
                     {

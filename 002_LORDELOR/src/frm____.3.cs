@@ -247,9 +247,9 @@ namespace LORDELOR
         {
             try
             {
-                // Setting clsbool.StrValue to false (tab 1 or 2) ends this loop after the current
-                // pass and its one-second sleep.
-                while (GlobalClass.clsbool.StrValue)
+                // Setting clsbool.StrValue to false (tab 1 or 2), or starting a newer poll thread,
+                // ends this loop after the current pass and its one-second sleep.
+                while (GlobalClass.clsbool.StrValue && communicationThread == Thread.CurrentThread)
                 {
 
                     if (GlobalClass.mdbs.IsOpen())
