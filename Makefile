@@ -23,5 +23,5 @@ example: build
 	mono stubs/Meter/bin/Debug/net48/MeterStandIn.exe --seed stubs/Meter/meter-seed.txt \
 	  --serial /dev/ttyUSB11 --tcp 5021 --iec 2405 & m=$$!; \
 	sleep 1; \
-	LD_PRELOAD=$(SHIM) mono 001_BaseData/example/bin/Debug/net48/BaseDataExample.exe /dev/ttyUSB10 127.0.0.1 5021 2405; r=$$?; \
+	LD_PRELOAD=$(SHIM) mono BaseData/example/bin/Debug/net48/BaseDataExample.exe /dev/ttyUSB10 127.0.0.1 5021 2405; r=$$?; \
 	kill $$m $$s; exit $$r

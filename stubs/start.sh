@@ -13,4 +13,4 @@ mono stubs/Meter/bin/Debug/net48/MeterStandIn.exe --seed stubs/Meter/meter-seed.
 meter_pid=$!
 trap 'kill $meter_pid $socat_pid 2>/dev/null' EXIT
 sleep 1
-LD_PRELOAD="$PWD/stubs/ptyshim/ptyshim.so" mono 002_LORDELOR/bin/Debug/net48/LORDELOR.exe
+LD_PRELOAD="$PWD/stubs/ptyshim/ptyshim.so" mono LORDELOR/bin/Debug/net48/LORDELOR.exe
