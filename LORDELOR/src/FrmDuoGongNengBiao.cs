@@ -1,688 +1,676 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO.Ports;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
-
+using FarPoint.Win.Spread;
+using System.Collections.Generic;
+using System.Drawing;
+using FarPoint.Win.Spread.CellType;
+using System.IO.Ports;
+using FarPoint.Win;
+using System.Resources;
+using Language;
 namespace LORDELOR
 {
     public partial class Frm多功能表 : Form
     {
-        #region 初始化界面
+     
+
+        private TreeNode ClNode;
+        private TreeNode Set;
+        private Language.Ini ini = null;
+
+        private Thread communicationThread;
+
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelPort;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelInfo;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelConnection;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabel;
+        private System.Windows.Forms.MenuStrip Menu;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_BaoWenJianKong;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_Help;
+        private System.Windows.Forms.GroupBox gbx_Port;
+        private System.Windows.Forms.ComboBox cbo_DataBits;
+        private System.Windows.Forms.ComboBox cbo_BaudRate;
+        private System.Windows.Forms.ComboBox cbo_PortName;
+        private System.Windows.Forms.Button btn_OpenPort;
+        private System.Windows.Forms.Button btn_SerachPort;
+        private System.Windows.Forms.Label lbl_DataBits;
+        private System.Windows.Forms.Label lbl_BaudRate;
+        private System.Windows.Forms.Label lbl_PortName;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tp_CeLiang;
+        private System.Windows.Forms.TreeView treeView_Celiang;
+        private System.Windows.Forms.TabPage tp_Set;
+        private System.Windows.Forms.TabPage tp_Calibration;
+        private System.Windows.Forms.TreeView treeView_Set;
+        private System.Windows.Forms.GroupBox grp_Select;
+        private System.Windows.Forms.GroupBox grp_Show;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.NumericUpDown num_Address;
+        private System.Windows.Forms.Label lbl_ReadTimeOut;
+        private System.Windows.Forms.NumericUpDown nud_ReadTimeOut;
+        private System.Windows.Forms.Label lbl_WriteTimeOut;
+        private System.Windows.Forms.NumericUpDown nud_WriteTimeOut;
+        private System.Windows.Forms.TabControl tab_Show;
+        private System.Windows.Forms.TabPage 电能;
+        private System.Windows.Forms.TabControl tab_Celiang;
+        private System.Windows.Forms.TabPage tabPage3;
+        private FarPoint.Win.Spread.FpSpread fp_Basic;
+        private FarPoint.Win.Spread.SheetView fp_Basic_Sheet1;
+        private System.Windows.Forms.TabPage tabPage4;
+        private FarPoint.Win.Spread.FpSpread fp_Energy;
+        private FarPoint.Win.Spread.SheetView fp_Energy_Sheet1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private FarPoint.Win.Spread.FpSpread fp_EnergyRate;
+        private FarPoint.Win.Spread.SheetView fp_EnergyRate_Sheet1;
+        private System.Windows.Forms.TabPage tabPage5;
+        private FarPoint.Win.Spread.FpSpread fp_Extreme;
+        private FarPoint.Win.Spread.SheetView fp_Extreme_Sheet1;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.TabPage tabPage7;
+        private FarPoint.Win.Spread.FpSpread fp_THD1;
+        private FarPoint.Win.Spread.SheetView fp_THD1_Sheet1;
+        private System.Windows.Forms.TabPage tabPage8;
+        private System.Windows.Forms.TabPage tabPage9;
+        private System.Windows.Forms.TabPage tabPage10;
+        private System.Windows.Forms.TabPage tabPage2;
+        private FarPoint.Win.Spread.FpSpread fp_HWD;
+        private FarPoint.Win.Spread.SheetView fp_HWD_Sheet1;
+        private FarPoint.Win.Spread.FpSpread fp_Station;
+        private FarPoint.Win.Spread.SheetView fp_Station_Sheet1;
+        private FarPoint.Win.Spread.FpSpread fp_FreezeData;
+        private FarPoint.Win.Spread.SheetView fp_FreezeData_Sheet1;
+        private FarPoint.Win.Spread.FpSpread fp_Record;
+        private FarPoint.Win.Spread.SheetView fp_Record_Sheet1;
+        private System.Windows.Forms.Timer timer_Refresh;
+        private System.Windows.Forms.Button btn_Write;
+        private System.Windows.Forms.Button btn_Read;
+        private System.Windows.Forms.TabControl tc_M;
+        private System.Windows.Forms.TabPage tp_Basic;
+        private FarPoint.Win.Spread.FpSpread fp_System;
+        private FarPoint.Win.Spread.SheetView fp_System_Sheet1;
+        private System.Windows.Forms.TabPage tabPage11;
+        private FarPoint.Win.Spread.FpSpread fp_SingalInput;
+        private FarPoint.Win.Spread.SheetView fp_SingalInput_Sheet1;
+        private System.Windows.Forms.TabPage tp_DO;
+        private FarPoint.Win.Spread.FpSpread fp_DO;
+        private FarPoint.Win.Spread.SheetView fp_DO_Sheet1;
+        private System.Windows.Forms.TabPage tp_Demand;
+        private FarPoint.Win.Spread.FpSpread fp_Damend;
+        private FarPoint.Win.Spread.SheetView fp_Damend_Sheet1;
+        private System.Windows.Forms.TabPage tp_Rate;
+        private System.Windows.Forms.TabPage tp_Other;
+        private FarPoint.Win.Spread.FpSpread fp_Other;
+        private FarPoint.Win.Spread.SheetView fp_Other_Sheet1;
+        private System.Windows.Forms.TabPage tabPage12;
+        private FarPoint.Win.Spread.FpSpread fp_AO;
+        private FarPoint.Win.Spread.SheetView fp_AO_Sheet1;
+        private System.Windows.Forms.TabPage tabPage13;
+        private FarPoint.Win.Spread.FpSpread fp_DI;
+        private FarPoint.Win.Spread.SheetView fp_DI_Sheet1;
+        private System.Windows.Forms.TabPage tabPage14;
+        private FarPoint.Win.Spread.FpSpread fp_Alarm;
+        private FarPoint.Win.Spread.SheetView fp_Alarm_Sheet1;
+        private System.Windows.Forms.TabPage tabPage15;
+        private FarPoint.Win.Spread.FpSpread fp_Dongjie;
+        private FarPoint.Win.Spread.SheetView fp_Dongjie_Sheet1;
+        private System.Windows.Forms.TabControl tabControl2;
+        private System.Windows.Forms.TabPage tp_day;
+        private FarPoint.Win.Spread.FpSpread fp_RateDay;
+        private FarPoint.Win.Spread.SheetView fp_RateDay_Sheet1;
+        private System.Windows.Forms.TabPage tabPage16;
+        private FarPoint.Win.Spread.FpSpread fp_RateHour;
+        private FarPoint.Win.Spread.SheetView fp_RateHour_Sheet1;
+        private System.Windows.Forms.TabPage tp_Time;
+        private FarPoint.Win.Spread.FpSpread fp_RateSet;
+        private FarPoint.Win.Spread.SheetView fp_RateSet_Sheet1;
+        private System.Windows.Forms.TabPage tp_week;
+        private FarPoint.Win.Spread.FpSpread fp_RateWeek;
+        private FarPoint.Win.Spread.SheetView fp_RateWeek_Sheet1;
+        private System.Windows.Forms.TabPage tp_Guding;
+        private FarPoint.Win.Spread.FpSpread fp_RateGuding;
+        private FarPoint.Win.Spread.SheetView fp_RateGuding_Sheet1;
+        private System.Windows.Forms.TabPage tp_Change;
+        private FarPoint.Win.Spread.FpSpread fp_RateChange;
+        private FarPoint.Win.Spread.SheetView fp_RateChange_Sheet1;
+        private System.Windows.Forms.TabPage tabPage17;
+        private System.Windows.Forms.TabPage tabPage18;
+        private FarPoint.Win.Spread.FpSpread fp_ZiDingYi;
+        private FarPoint.Win.Spread.SheetView fp_ZiDingYi_Sheet1;
+        private FarPoint.Win.Spread.FpSpread fp_DemandSet;
+        private FarPoint.Win.Spread.SheetView fp_DemandSet_Sheet1;
+        private FarPoint.Win.Spread.FpSpread fp_ZiDingYiRead;
+        private FarPoint.Win.Spread.SheetView fp_ZiDingYiRead_Sheet1;
+        private System.Windows.Forms.TabPage tabPage19;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Button btn_SetPCB;
+        private System.Windows.Forms.GroupBox grp_Jiaozhun;
+        private System.Windows.Forms.GroupBox gb_InputSingleCalibration;
+        private System.Windows.Forms.Button btn_Xw;
+        private System.Windows.Forms.Button btn_Pw;
+        private System.Windows.Forms.Button btn_ACSave;
+        private System.Windows.Forms.Button btn_fu;
+        private System.Windows.Forms.Button btn_Py;
+        private System.Windows.Forms.Button btn_UI;
+        private System.Windows.Forms.Button btn_EnterOrExit;
+        private System.Windows.Forms.Button btn_AllClear;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Button btn_MaxMinClear;
+        private System.Windows.Forms.Button btn_DemandClear;
+        private System.Windows.Forms.Button btn_EnergyClear;
+        private System.Windows.Forms.Button btn_DIChangeNumClear;
+        private System.Windows.Forms.Button btn_MaiChongNumClear;
+        private System.Windows.Forms.Button btn_DongJieDateClear;
+        private System.Windows.Forms.Button btn_RecordClear;
+        public System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Button btn_Readpwm;
+        private System.Windows.Forms.Button btn_save;
+        private System.Windows.Forms.ComboBox cbo_FullDegree;
+        private System.Windows.Forms.ComboBox cbo_AO_Adjust;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Button minus1;
+        private System.Windows.Forms.Button minus2;
+        private System.Windows.Forms.Button minus3;
+        private System.Windows.Forms.Button minus4;
+        private System.Windows.Forms.Button minus5;
+        private System.Windows.Forms.Button plus1;
+        private System.Windows.Forms.Button plus2;
+        private System.Windows.Forms.Button plus3;
+        private System.Windows.Forms.Button plus4;
+        private System.Windows.Forms.Button plus5;
+        private System.Windows.Forms.TextBox mtxt_AOCalibrationValue;
+        private FarPoint.Win.Spread.FpSpread fpSpread1;
+        private FarPoint.Win.Spread.SheetView sheetView1;
+        private System.Windows.Forms.TabPage tp_dayBeiYong;
+        private FarPoint.Win.Spread.FpSpread fp_RateDayBeiYong;
+        private FarPoint.Win.Spread.SheetView fp_RateDayBeiYong_Sheet1;
+        private System.Windows.Forms.Button btn_ReadXH;
+        private FarPoint.Win.Spread.FpSpread fp_Xinghao;
+        private FarPoint.Win.Spread.SheetView fp_Xinghao_Sheet1;
+        private System.Windows.Forms.GroupBox grp_Jiaozhun72;
+        private System.Windows.Forms.GroupBox grp_Jiaozhun96;
+        private System.Windows.Forms.Button btn_fu96;
+        private System.Windows.Forms.Button btn_UI96;
+        private System.Windows.Forms.Button btn_Xw96;
+        private System.Windows.Forms.Button btn_PQS96;
+        private System.Windows.Forms.Button btn_ACSave96;
+        private System.Windows.Forms.TabPage tabPage20;
+        private FarPoint.Win.Spread.FpSpread fp_Int64EnergyRate;
+        private FarPoint.Win.Spread.SheetView fp_Int64EnergyRate_Sheet1;
+        private FarPoint.Win.Spread.FpSpread fp_Demand;
+        private FarPoint.Win.Spread.SheetView fp_Demand_Sheet1;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_Language;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_EN;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_CN;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_FR;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_RS;
+
+        string strMsg = "";
+        Point Pstart = new Point(13, 20);
+        Point PstartSet = new Point(13, 60);
         /// <summary>
-        /// Rate-scheme drop-downs store their ItemData codes; other drop-downs store item indexes.
+        /// The buffer sizes are fixed byte counts. valuesInt64EnergyRate has 784 bytes, twice the
+        /// 392 of valuesEnergyRate. val_ZiDingYiRead has 120 bytes, enough for the 60 ushort
+        /// entries of val_ZiDingYiReadSet at 2 bytes each.
         /// </summary>
-        private void InitializeComponentPart24()
+        byte[] valuesBanben = new byte[64];
+        byte[] valuesBasic = new byte[128];
+        byte[] valuesEnergyT = new byte[124];
+        byte[] valuesEnergyTint64 = new byte[176];
+        byte[] valuesEnergyRate = new byte[392];
+        byte[] valuesInt64EnergyRate = new byte[784];
+        short[] valuesRate = new short[1];
+        byte[] valuesExtremum = new byte[518];
+        byte[] valuesDemand = new byte[288];
+        byte[] valuesQuality = new byte[1014];
+        byte[] valuesStation = new byte[174];
+        byte[] valuesDongjie = new byte[310];
+        byte[] valuesDonjieSet = new byte[66];
+        byte[] valuesRecord = new byte[452];
+        ushort[] val_ZiDingYiReadSet = new ushort[60];
+        byte[] val_ZiDingYiRead = new byte[120]; 
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellTypeShangxiaDian = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellTypeAlarm = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellTypeDI = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellTypeDO = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellTypeAction = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType ButtonCellTypeA = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType ButtonCellTypeB = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType595 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType596 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.TextCellType textCellType61 = new FarPoint.Win.Spread.CellType.TextCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType2126 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType50 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType131 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType132 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType429 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType140 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType57 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType58 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType195 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType198 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType626 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType794 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType409 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType411 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType412 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType413 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType416 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType1699 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCellType1700 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType3 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType4 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType5 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType15 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType16 = new FarPoint.Win.Spread.CellType.ButtonCellType();
+        TreeNode treeNode181 = new TreeNode("基本数据");
+        TreeNode treeNode182 = new TreeNode("电能");
+        TreeNode treeNode183 = new TreeNode("费率电能");
+        TreeNode treeNode184 = new TreeNode("整型费率电能");
+        TreeNode treeNode185 = new TreeNode("电能");
+        TreeNode treeNode186 = new TreeNode("极值");
+        TreeNode treeNode187 = new TreeNode("需量");
+        TreeNode treeNode188 = new TreeNode("电能质量");
+        TreeNode treeNode189 = new TreeNode("状态");
+        TreeNode treeNode190 = new TreeNode("冻结数据");
+        TreeNode treeNode191 = new TreeNode("数据记录");
+        TreeNode treeNode192 = new TreeNode("自定义数据");
+        TreeNode treeNode193 = new TreeNode("通信参数");
+        TreeNode treeNode194 = new TreeNode("信号输入");
+        TreeNode treeNode195 = new TreeNode("模拟量");
+        TreeNode treeNode196 = new TreeNode("继电器输出");
+        TreeNode treeNode197 = new TreeNode("DI消抖");
+        TreeNode treeNode198 = new TreeNode("需量");
+        TreeNode treeNode199 = new TreeNode("报警");
+        TreeNode treeNode200 = new TreeNode("冻结数据");
+        TreeNode treeNode201 = new TreeNode("日费率");
+        TreeNode treeNode202 = new TreeNode("备用日费率");
+        TreeNode treeNode203 = new TreeNode("时区费率");
+        TreeNode treeNode204 = new TreeNode("周费率");
+        TreeNode treeNode205 = new TreeNode("固定节假日");
+        TreeNode treeNode206 = new TreeNode("变动节假日");
+        TreeNode treeNode207 = new TreeNode("抄表日");
+        TreeNode treeNode208 = new TreeNode("费率");
+        TreeNode treeNode209 = new TreeNode("自定义数据");
+        TreeNode treeNode210 = new TreeNode("其他参数");
+        /// <summary>
+        /// The value stays false unless it is changed elsewhere; the factory controls shown here
+        /// depend on the marker file, not on this flag.
+        /// </summary>
+        bool isFactoryMode = false;
+        private System.ComponentModel.IContainer components = null;
+
+        public Frm多功能表()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm多功能表));
-
-            #region 变动节假日
-            FarPoint.Win.Spread.CellType.TextCellType textCellType29 = new FarPoint.Win.Spread.CellType.TextCellType();
-            textCellType29.MaxLength = 10;
-            this.fp_RateChange_Sheet1.Cells.Get(57, 0).CellType = textCellType29;
-            this.fp_RateChange_Sheet1.Cells.Get(57, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.Cells.Get(57, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.TextCellType textCellType30 = new FarPoint.Win.Spread.CellType.TextCellType();
-            textCellType30.MaxLength = 10;
-            this.fp_RateChange_Sheet1.Cells.Get(58, 0).CellType = textCellType30;
-            this.fp_RateChange_Sheet1.Cells.Get(58, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.Cells.Get(58, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.TextCellType textCellType31 = new FarPoint.Win.Spread.CellType.TextCellType();
-            textCellType31.MaxLength = 10;
-            this.fp_RateChange_Sheet1.Cells.Get(59, 0).CellType = textCellType31;
-            this.fp_RateChange_Sheet1.Cells.Get(59, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.Cells.Get(59, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = "变动节假日(年-月-日)";
-            this.fp_RateChange_Sheet1.ColumnHeader.Rows.Get(0).Height = 22F;
-            this.fp_RateChange_Sheet1.Columns.Get(0).Label = "变动节假日(年-月-日)";
-            this.fp_RateChange_Sheet1.Columns.Get(0).Width = 210F;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(9, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(9, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(10, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(10, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(11, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(11, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(12, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(12, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(13, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(13, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(14, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(14, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(15, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(15, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(16, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(16, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(17, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(17, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(18, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(18, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(19, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(19, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(20, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(20, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(21, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(21, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(22, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(22, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(23, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(23, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(24, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(24, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(25, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(25, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(26, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(26, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(27, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(27, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(28, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(28, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(29, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(29, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(30, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(30, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(31, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(31, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(32, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(32, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(33, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(33, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(34, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(34, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(35, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(35, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(36, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(36, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(37, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(37, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(38, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(38, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(39, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(39, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(40, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(40, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(41, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(41, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(42, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(42, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(43, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(43, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(44, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(44, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(45, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(45, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(46, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(46, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(47, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(47, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(48, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(48, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(49, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(49, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(50, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(50, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(51, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(51, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(52, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(52, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(53, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(53, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(54, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(54, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(55, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(55, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(56, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(56, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(57, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(57, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(58, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(58, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(59, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateChange_Sheet1.RowHeader.Cells.Get(59, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateChange_Sheet1.RowHeader.Columns.Default.Resizable = false;
-            this.fp_RateChange_Sheet1.RowHeader.Columns.Get(0).Width = 62F;
-            this.fp_RateChange_Sheet1.RowHeader.Rows.Default.MergePolicy = FarPoint.Win.Spread.Model.MergePolicy.None;
-            this.fp_RateChange_Sheet1.RowHeader.Rows.Default.Resizable = true;
-            this.fp_RateChange_Sheet1.RowHeader.Rows.Default.Visible = true;
-            this.fp_RateChange_Sheet1.Rows.Default.MergePolicy = FarPoint.Win.Spread.Model.MergePolicy.None;
-            this.fp_RateChange_Sheet1.Rows.Default.Resizable = true;
-            this.fp_RateChange_Sheet1.Rows.Default.Visible = true;
-            this.fp_RateChange_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
-            #endregion
-
-            #region 费率和抄表日
-            tp_Time.Controls.Add(fp_RateSet);
-            tp_Time.Location = new System.Drawing.Point(4, 22);
-            tp_Time.Name = "tp_Time";
-            tp_Time.Padding = new System.Windows.Forms.Padding(3);
-            tp_Time.Size = new System.Drawing.Size(945, 453);
-            tp_Time.TabIndex = 6;
-            tp_Time.Text = "抄表日";
-            tp_Time.UseVisualStyleBackColor = true;
-            // fp_RateSet
-            fp_RateSet.AccessibleDescription = "fp_RateSet, Sheet1, Row 0, Column 0, ";
-            fp_RateSet.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
-            fp_RateSet.Location = new System.Drawing.Point(18, 16);
-            fp_RateSet.Name = "fp_RateSet";
-            fp_RateSet.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
-            fp_RateSet_Sheet1});
-            fp_RateSet.Size = new System.Drawing.Size(601, 224);
-            fp_RateSet.TabIndex = 11;
-            fp_RateSet.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
-            fp_RateSet.ButtonClicked += new FarPoint.Win.Spread.EditorNotifyEventHandler(this.fp_RateSet_ButtonClicked);
-            // fp_RateSet_Sheet1
-            this.fp_RateSet_Sheet1.Reset();
-            this.fp_RateSet_Sheet1.SheetName = "Sheet1";
-            this.fp_RateSet_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
-
-            // 创建自定义数字格式验证器
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.DecimalPlaces = 0;
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.MaximumValue = 31D;
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.MinimumValue = 1D;
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.NullDisplay = "1~31";
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.SpinButton = true;
-
-            this.fp_RateSet_Sheet1.ColumnCount = 8;
-            this.fp_RateSet_Sheet1.RowCount = 5;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 0).CellType = numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 0).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 1).BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(236)))), ((int)(((byte)(247)))));
-            this.fp_RateSet_Sheet1.Cells.Get(0, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 1).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 1).Value = "日";
-            this.fp_RateSet_Sheet1.Cells.Get(0, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3 = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.DecimalPlaces = 0;
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.MaximumValue = 23D;
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.MinimumValue = 0D;
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.NullDisplay = "0~23";
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.SpinButton = true;
-
-            this.fp_RateSet_Sheet1.Cells.Get(0, 2).CellType = numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(0, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 2).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 3).BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(236)))), ((int)(((byte)(247)))));
-            this.fp_RateSet_Sheet1.Cells.Get(0, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 3).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 3).Value = "时";
-            this.fp_RateSet_Sheet1.Cells.Get(0, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_BackupDay = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_BackupDay.DecimalPlaces = 0;
-            numberCT_BackupDay.MaximumValue = 31D;
-            numberCT_BackupDay.MinimumValue = 1D;
-            numberCT_BackupDay.NullDisplay = "1~31";
-            numberCT_BackupDay.SpinButton = true;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 4).CellType = numberCT_BackupDay;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(0, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 5).BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(236)))), ((int)(((byte)(247)))));
-            this.fp_RateSet_Sheet1.Cells.Get(0, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 5).Value = "日";
-            this.fp_RateSet_Sheet1.Cells.Get(0, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_BackupHour = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_BackupHour.DecimalPlaces = 0;
-            numberCT_BackupHour.MaximumValue = 23D;
-            numberCT_BackupHour.MinimumValue = 0D;
-            numberCT_BackupHour.NullDisplay = "0~23";
-            numberCT_BackupHour.SpinButton = true;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 6).CellType = numberCT_BackupHour;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(0, 6).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 6).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 7).BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(236)))), ((int)(((byte)(247)))));
-            this.fp_RateSet_Sheet1.Cells.Get(0, 7).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 7).Value = "时";
-            this.fp_RateSet_Sheet1.Cells.Get(0, 7).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.ItemData = new string[] {
-        "00",
-        "01",
-        "10",
-        "11"};
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.Items = new string[] {
-        "普通月费率",
-        "普通周费率",
-        "带节假日月费率",
-        "带节假日周费率"};
-
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).CellType = comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).Value = -1;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 1).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 2).Locked = true;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 3).Locked = true;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.ItemData = new string[] {
-        "00",
-        "01",
-        "10",
-        "11"};
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.Items = new string[] {
-        "普通月费率",
-        "普通周费率",
-        "带节假日月费率",
-        "带节假日周费率"};
-            this.fp_RateSet_Sheet1.Cells.Get(1, 4).CellType = comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(1, 4).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 4).Value = -1;
-            this.fp_RateSet_Sheet1.Cells.Get(1, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.TextCellType textCellType23 = new FarPoint.Win.Spread.CellType.TextCellType();
-            textCellType23.MaxLength = 16;
-            this.fp_RateSet_Sheet1.Cells.Get(2, 0).CellType = textCellType23;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(2, 0).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType1 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType1.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType1.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(2, 4).CellType = buttonCellType1;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(2, 4).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(2, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(2, 4).Value = -1;
-            this.fp_RateSet_Sheet1.Cells.Get(2, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType2 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType2.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType2.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(2, 5).CellType = buttonCellType2;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType3 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType3.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType3.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(2, 6).CellType = buttonCellType3;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType4 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType4.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType4.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(2, 7).CellType = buttonCellType4;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.TextCellType textCellType24 = new FarPoint.Win.Spread.CellType.TextCellType();
-            textCellType24.MaxLength = 16;
-            this.fp_RateSet_Sheet1.Cells.Get(3, 0).CellType = textCellType24;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(3, 0).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType5 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType5.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType5.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(3, 4).CellType = buttonCellType5;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(3, 4).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(3, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(3, 4).Value = -1;
-            this.fp_RateSet_Sheet1.Cells.Get(3, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType6 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType6.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType6.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(3, 5).CellType = buttonCellType6;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType7 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType7.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType7.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(3, 6).CellType = buttonCellType7;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType8 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType8.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType8.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(3, 7).CellType = buttonCellType8;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.TextCellType textCellType25 = new FarPoint.Win.Spread.CellType.TextCellType();
-            textCellType25.MaxLength = 16;
-            this.fp_RateSet_Sheet1.Cells.Get(4, 0).CellType = textCellType25;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(4, 0).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType9 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType9.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType9.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(4, 4).CellType = buttonCellType9;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.Cells.Get(4, 4).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.Cells.Get(4, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
-            this.fp_RateSet_Sheet1.Cells.Get(4, 4).Value = -1;
-            this.fp_RateSet_Sheet1.Cells.Get(4, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType10 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType10.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType10.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(4, 5).CellType = buttonCellType10;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType11 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType11.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType11.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(4, 6).CellType = buttonCellType11;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType12 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType12.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType12.Text = "立即切换";
-            this.fp_RateSet_Sheet1.Cells.Get(4, 7).CellType = buttonCellType12;  // 指定自定义CellType
-            this.fp_RateSet_Sheet1.ColumnHeader.Cells.Get(0, 0).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = "当前费率";
-            this.fp_RateSet_Sheet1.ColumnHeader.Cells.Get(0, 4).ColumnSpan = 4;
-            this.fp_RateSet_Sheet1.ColumnHeader.Cells.Get(0, 4).Value = "备用费率";
-            this.fp_RateSet_Sheet1.Columns.Get(0).Label = "当前费率";
-            this.fp_RateSet_Sheet1.Columns.Get(0).Width = 64F;
-            this.fp_RateSet_Sheet1.Columns.Get(1).Width = 43F;
-            this.fp_RateSet_Sheet1.Columns.Get(2).Width = 59F;
-            this.fp_RateSet_Sheet1.Columns.Get(3).Width = 46F;
-            this.fp_RateSet_Sheet1.Columns.Get(4).Label = "备用费率";
-            this.fp_RateSet_Sheet1.Columns.Get(4).Width = 64F;
-            this.fp_RateSet_Sheet1.Columns.Get(5).Width = 46F;
-            this.fp_RateSet_Sheet1.Columns.Get(6).Width = 59F;
-            this.fp_RateSet_Sheet1.Columns.Get(7).Width = 45F;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.General;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(0, 0).Value = "抄表日时间(日 时）";
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(1, 0).Value = "费率选取方案";
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(2, 0).Value = "费率方案和抄表时间切换时间";
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(3, 0).Value = "日时段费率表切换时间";
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_RateSet_Sheet1.RowHeader.Cells.Get(4, 0).Value = "时区和周费率表切换时间";
-            this.fp_RateSet_Sheet1.RowHeader.Columns.Default.Resizable = false;
-            this.fp_RateSet_Sheet1.RowHeader.Columns.Get(0).Width = 171F;
-            this.fp_RateSet_Sheet1.Rows.Get(0).Height = 40F;
-            this.fp_RateSet_Sheet1.Rows.Get(0).Label = "抄表日时间(日 时）";
-            this.fp_RateSet_Sheet1.Rows.Get(1).Height = 40F;
-            this.fp_RateSet_Sheet1.Rows.Get(1).Label = "费率选取方案";
-            this.fp_RateSet_Sheet1.Rows.Get(2).Height = 40F;
-            this.fp_RateSet_Sheet1.Rows.Get(2).Label = "费率方案和抄表时间切换时间";
-            this.fp_RateSet_Sheet1.Rows.Get(3).Height = 40F;
-            this.fp_RateSet_Sheet1.Rows.Get(3).Label = "日时段费率表切换时间";
-            this.fp_RateSet_Sheet1.Rows.Get(4).Height = 40F;
-            this.fp_RateSet_Sheet1.Rows.Get(4).Label = "时区和周费率表切换时间";
-            this.fp_RateSet_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
-            #endregion
-
-            #region 自定义
-
-            tabPage18.Controls.Add(fp_ZiDingYi);
-            tabPage18.Location = new System.Drawing.Point(4, 22);
-            tabPage18.Name = "tabPage18";
-            tabPage18.Padding = new System.Windows.Forms.Padding(3);
-            tabPage18.Size = new System.Drawing.Size(879, 470);
-            tabPage18.TabIndex = 15;
-            tabPage18.Text = "自定义数据";
-            tabPage18.UseVisualStyleBackColor = true;
-            // fp_ZiDingYi
-            fp_ZiDingYi.AccessibleDescription = "fp_ZiDingYi, Sheet1, Row 0, Column 0, ";
-            fp_ZiDingYi.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
-            fp_ZiDingYi.Location = new System.Drawing.Point(24, 11);
-            fp_ZiDingYi.Name = "fp_ZiDingYi";
-            fp_ZiDingYi.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
-            fp_ZiDingYi_Sheet1});
-            fp_ZiDingYi.Size = new System.Drawing.Size(474, 484);
-            fp_ZiDingYi.TabIndex = 1;
-            fp_ZiDingYi.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
-            fp_ZiDingYi.Visible = false;
-
-            this.fp_ZiDingYi_Sheet1.Reset();
-            this.fp_ZiDingYi_Sheet1.SheetName = "Sheet1";
-            this.fp_ZiDingYi_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
-            this.fp_ZiDingYi_Sheet1.ColumnCount = 4;
-            this.fp_ZiDingYi_Sheet1.RowCount = 30;
-            this.fp_ZiDingYi_Sheet1.Models = ((FarPoint.Win.Spread.SheetView.DocumentModels)(resources.GetObject("fp_ZiDingYi_Sheet1.Models")));
-            this.fp_ZiDingYi_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
-
-            #endregion
-
-            #region 其他参数
-            tp_Other.Controls.Add(fp_Other);
-            tp_Other.Location = new System.Drawing.Point(4, 22);
-            tp_Other.Name = "tp_Other";
-            tp_Other.Padding = new System.Windows.Forms.Padding(3);
-            tp_Other.Size = new System.Drawing.Size(879, 470);
-            tp_Other.TabIndex = 8;
-            tp_Other.Text = "其他参数";
-            tp_Other.UseVisualStyleBackColor = true;
-            // fp_Other
-            fp_Other.AccessibleDescription = "fp_Other, Sheet1, Row 0, Column 0, ";
-            fp_Other.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
-            fp_Other.Location = new System.Drawing.Point(26, 28);
-            fp_Other.Name = "fp_Other";
-            fp_Other.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
-                fp_Other_Sheet1});
-            fp_Other.Size = new System.Drawing.Size(484, 214);
-            fp_Other.TabIndex = 2;
-            fp_Other.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.Never;
-            fp_Other.ButtonClicked += new FarPoint.Win.Spread.EditorNotifyEventHandler(fp_Other_ButtonClicked);
-            // fp_Other_Sheet1
-            this.fp_Other_Sheet1.Reset();
-            this.fp_Other_Sheet1.SheetName = "Sheet1";
-            this.fp_Other_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
-            this.fp_Other_Sheet1.ColumnCount = 2;
-            this.fp_Other_Sheet1.RowCount = 10;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98.Items = new string[] {
-        "有功电能脉冲",
-        "无功电能脉冲"};
-            this.fp_Other_Sheet1.Cells.Get(0, 0).CellType = comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(0, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(0, 0).Locked = false;
-            this.fp_Other_Sheet1.Cells.Get(0, 0).Value = -1;
-            this.fp_Other_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e.Items = new string[] {
-        "正向",
-        "反向"};
-
-            this.fp_Other_Sheet1.Cells.Get(1, 0).CellType = comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(1, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(1, 0).Locked = false;
-            this.fp_Other_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940.Items = new string[] {
-        "不循环显示",
-        "循环显示"};
-
-            this.fp_Other_Sheet1.Cells.Get(2, 0).CellType = comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(2, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(2, 0).Value = -1;
-            this.fp_Other_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4.Items = new string[] {
-        "OFF",
-        "ON"};
-
-            this.fp_Other_Sheet1.Cells.Get(3, 0).CellType = comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(3, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513.Items = new string[] {
-        "0:U ",
-        "1:I ",
-        "2:P ",
-        "3:Q",
-        "4:S ",
-        "5:PF ",
-        "6:F ",
-        "7:EP"};
-
-            this.fp_Other_Sheet1.Cells.Get(4, 0).CellType = comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(4, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(4, 0).Value = -1;
-            this.fp_Other_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59 = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.DecimalPlaces = 0;
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.MaximumValue = 240D;
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.MinimumValue = 0D;
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.SpinButton = true;
-
-            this.fp_Other_Sheet1.Cells.Get(5, 0).CellType = numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(5, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f.Items = new string[] {
-        "0:历史极值 ",
-        "1:1min ",
-        "2:5min ",
-        "3:15min",
-        "4:30min ",
-        "5:60min ",
-        "6:1440min"};
-
-            this.fp_Other_Sheet1.Cells.Get(6, 0).CellType = comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(6, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(6, 0).Value = -1;
-            this.fp_Other_Sheet1.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45.Items = new string[] {
-        "0:历史极值 ",
-        "1:1min ",
-        "2:5min ",
-        "3:15min",
-        "4:30min ",
-        "5:60min ",
-        "6:1440min"};
-
-            this.fp_Other_Sheet1.Cells.Get(7, 0).CellType = comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(7, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(7, 0).Value = -1;
-            this.fp_Other_Sheet1.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-
-            FarPoint.Win.Spread.CellType.DateTimeCellType dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6 = new FarPoint.Win.Spread.CellType.DateTimeCellType();
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.Calendar = ((System.Globalization.Calendar)(resources.GetObject("dateTimeCellType169.Calendar")));
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.CalendarSurroundingDaysColor = System.Drawing.SystemColors.GrayText;
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.DateDefault = new System.DateTime(2023, 1, 19, 10, 25, 44, 0);
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.MaximumTime = System.TimeSpan.Parse("23:59:59.9999999");
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.TimeDefault = new System.DateTime(2023, 1, 19, 10, 25, 44, 0);
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.UserDefinedFormat = "yyyy-MM-dd\u00A0HH:mm:ss";
-
-            this.fp_Other_Sheet1.Cells.Get(8, 0).CellType = dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType13 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType13.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType13.Text = "校时";
-            this.fp_Other_Sheet1.Cells.Get(8, 1).CellType = buttonCellType13;  // 指定自定义CellType
-            FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType14 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-            buttonCellType14.ButtonColor2 = System.Drawing.SystemColors.ButtonFace;
-            buttonCellType14.Text = "与PC时间同步";
-            this.fp_Other_Sheet1.Cells.Get(9, 0).CellType = buttonCellType14;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Cells.Get(9, 0).ColumnSpan = 2;
-            this.fp_Other_Sheet1.ColumnHeader.Cells.Get(0, 0).Value = " ";
-            this.fp_Other_Sheet1.ColumnHeader.Visible = false;
-            this.fp_Other_Sheet1.Columns.Get(0).Label = " ";
-            this.fp_Other_Sheet1.Columns.Get(0).Width = 146F;
-            this.fp_Other_Sheet1.Columns.Get(1).Width = 100F;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(0, 0).Value = "电能脉冲选择";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(1, 0).Value = "电流方向";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(2, 0).Value = "循环显示";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(3, 0).Value = "报警闪烁";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(4, 0).Value = "开机显示界面";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(5, 0).Value = "背光时间(0-240s)";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(6, 0).Value = "需量区间时间";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(7, 0).Value = "极值区间时间";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(8, 0).Value = "时间";
-            this.fp_Other_Sheet1.RowHeader.Cells.Get(9, 0).Value = " ";
-            this.fp_Other_Sheet1.RowHeader.Columns.Default.Resizable = false;
-            this.fp_Other_Sheet1.RowHeader.Columns.Get(0).Width = 234F;
-            this.fp_Other_Sheet1.Rows.Get(0).Height = 22F;
-            this.fp_Other_Sheet1.Rows.Get(0).Label = "电能脉冲选择";
-            this.fp_Other_Sheet1.Rows.Get(1).Height = 22F;
-            this.fp_Other_Sheet1.Rows.Get(1).Label = "电流方向";
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3.Items = new string[] {
-        "100.0A以下",
-        "100A及以上"};
-
-            this.fp_Other_Sheet1.Rows.Get(2).CellType = comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Rows.Get(2).Height = 22F;
-            this.fp_Other_Sheet1.Rows.Get(2).Label = "循环显示";
-            this.fp_Other_Sheet1.Rows.Get(3).Height = 22F;
-            this.fp_Other_Sheet1.Rows.Get(3).Label = "报警闪烁";
-            this.fp_Other_Sheet1.Rows.Get(4).Height = 22F;
-            this.fp_Other_Sheet1.Rows.Get(4).Label = "开机显示界面";
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71.Items = new string[] {
-        "0:历史极值",
-        "1:1min ",
-        "2:5min ",
-        "3:15min",
-        "4:30min ",
-        "5:60min ",
-        "6:1440min"};
-            this.fp_Other_Sheet1.Rows.Get(6).CellType = comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Rows.Get(6).Label = "需量区间时间";
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_c84c3857_8c27_4580_933a_d35255074310 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_c84c3857_8c27_4580_933a_d35255074310.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_c84c3857_8c27_4580_933a_d35255074310.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_c84c3857_8c27_4580_933a_d35255074310.Items = new string[] {
-        "0:历史极值",
-        "1:1min ",
-        "2:5min ",
-        "3:15min",
-        "4:30min ",
-        "5:60min ",
-        "6:1440min"};
-            this.fp_Other_Sheet1.Rows.Get(7).CellType = comboBoxCT_c84c3857_8c27_4580_933a_d35255074310;  // 指定自定义CellType
-            this.fp_Other_Sheet1.Rows.Get(7).Label = "极值区间时间";
-            this.fp_Other_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
-            #endregion
-
-            #region 校准
-
-            tabPage19.Controls.Add(grp_Jiaozhun);
-            tabPage19.Location = new System.Drawing.Point(4, 22);
-            #endregion
+            InitializeComponent();
         }
-        #endregion
+
+        /// <summary>
+        /// 载入时先读取带厂家字样的标识文件，存在时显示工厂生产所需的校准控件，产品不做要求
+        /// </summary>
+        private void ReadFactory()
+        {
+            // Only the existence of the marker file matters; its contents are never read. Any
+            // exception is swallowed, which leaves the three calibration controls as the designer
+            // set them.
+            try
+            {
+                String folderName = Application.StartupPath;
+                String fileName = "Torterix.hgy";
+                String path = folderName + "\\" + fileName;
+                // The path is built next to the executable, so the factory controls only appear
+                // when Torterix.hgy sits in Application.StartupPath.
+                if (File.Exists(path))
+                {
+                    this.groupBox1.Visible = true;
+                    this.gb_InputSingleCalibration.Visible = true;
+                    this.btn_EnterOrExit.Visible = true;
+                }
+                else
+                {
+                    this.groupBox1.Visible = false;
+                    this.gb_InputSingleCalibration.Visible = false;
+                    this.btn_EnterOrExit.Visible = false;
+                }
+            }
+            catch
+            {
+            }
+        }
+	
+        
+
+        /// <summary>
+        /// The whole load runs in one try block, so the first exception skips every later step and
+        /// is only shown in a message box. The tree node names, the spread cell types and the
+        /// status label may then be left partly set up.
+        /// </summary>
+        private void FrmMain_Load(object sender, System.EventArgs e)
+        {
+            try
+            {
+
+                ReadFactory();
+                #region 多语言控件代码
+
+                if (GlobalClass.strLanguage == "en-US")
+                    this.TSMI_EN.Checked = true;
+                else if (GlobalClass.strLanguage == "zh-CN")
+                    this.TSMI_CN.Checked = true;
+                else if (GlobalClass.strLanguage == "en-FR")
+                    this.TSMI_FR.Checked = true;
+                else if (GlobalClass.strLanguage == "en-RS")
+                    this.TSMI_RS.Checked = true;
+
+                
+                #endregion
+                // From here on, WinForms no longer checks which thread touches these controls.
+                // Anything that updates them from communicationThread relies on this setting.
+                System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+
+                // Node names are the keys that identify each view. "Demand" is used twice, on
+                // treeNode187 and treeNode198, so a lookup by name must be limited to one tree.
+                // "Energy" and "EnergyT" are separate keys even though both nodes show the same
+                // text.
+                treeNode181.Name = "basic";
+                treeNode182.Name = "EnergyT";
+                treeNode183.Name = "EnergyRate";
+                treeNode184.Name = "Int64EnergyRate";
+                treeNode185.Name = "Energy";
+                treeNode186.Name = "Extremum";
+                treeNode187.Name = "Demand";
+                treeNode188.Name = "Quality";
+                treeNode189.Name = "StationAndT";
+                treeNode190.Name = "FreezeData";
+                treeNode191.Name = "Record";
+                treeNode192.Name = "ZiDingYiRead";
+
+                treeNode193.Name = "System";
+                treeNode194.Name = "SingalInput";
+                treeNode195.Name = "AO";
+                treeNode196.Name = "DO";
+                treeNode197.Name = "DI";
+                treeNode198.Name = "Demand";
+                treeNode199.Name = "Alarm";
+                treeNode200.Name = "Dongjie";
+
+                treeNode201.Name = "RateDay";
+                treeNode202.Name = "RateDayBeiYong";
+                treeNode203.Name = "RateHour";
+                treeNode204.Name = "RateWeek";
+                treeNode205.Name = "RateGuding";
+                treeNode206.Name = "RateChange";
+                treeNode207.Name = "RateSet";
+                treeNode208.Name = "Rate";
+
+                treeNode209.Name = "ZiDingYi";
+                treeNode210.Name = "Other";
+                // Names are assigned before SetMultiLanguage runs, so it sees every node already
+                // named.
+                SetMultiLanguage();
+
+                // Selecting Nodes[0] throws if a tree has no nodes. The catch below would then
+                // abort the rest of the load.
+                treeView_Celiang.SelectedNode = this.treeView_Celiang.Nodes[0];
+                this.treeView_Set.SelectedNode = this.treeView_Set.Nodes[0];
+
+
+                #region 模拟量，继电器fp单元格 下拉框与按钮 添加
+                // These String editor values are replaced further down by ItemData. Only the later
+                // setting takes effect.
+                comboBoxCellTypeShangxiaDian.EditorValue = EditorValue.String;
+                comboBoxCellTypeAlarm.EditorValue = EditorValue.String;
+                comboBoxCellTypeDI.EditorValue = EditorValue.String;
+                comboBoxCellTypeDO.EditorValue = EditorValue.String;
+                comboBoxCellTypeAction.EditorValue = EditorValue.String;
+
+
+                this.comboBoxCellType595.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                this.comboBoxCellType595.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.String;
+                this.comboBoxCellType595.Items = new string[] {
+        "C",
+        "CM",
+        "CK",
+        "CJK",
+        "CMJK",
+        "CJKT",
+        "C2JK"};
+                this.comboBoxCellType596.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                this.comboBoxCellType596.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.String;
+                // This is the same list as comboBoxCellType595 with "CJKTR" added after "CJKT".
+                // Indexes past that entry therefore differ by one between the two lists.
+                this.comboBoxCellType596.Items = new string[] {
+        "C",
+        "CM",
+        "CK",
+        "CJK",
+        "CMJK",
+        "CJKT",
+        "CJKTR",
+        "C2JK"};
+
+                // Selecting index 0 throws if either combo has no items. The catch would then skip
+                // the remaining setup.
+                cbo_AO_Adjust.SelectedIndex = 0;
+                cbo_FullDegree.SelectedIndex = 0;
+
+                // The loop starts at 1 because row 0 is labelled THD below. Row i is labelled
+                // H(i+1), so row 1 is "H02" and no row is labelled "H01".
+                for (int i = 1; i < fp_HWD.Sheets[0].RowCount; i++)
+                {
+                    fp_HWD.Sheets[0].Rows[i].Label = "H" + (i + 1).ToString("00");
+                }
+                fp_HWD.Sheets[0].Rows[0].Label = "THD";
+                #endregion
+
+          
+
+                #region 整体加载窗口
+                string[] selectPort = SerialPort.GetPortNames();
+
+                // The list is filled before the saved name is applied. A port saved earlier may no
+                // longer be among the names GetPortNames returns.
+                cbo_PortName.DataSource = SerialPort.GetPortNames();
+                cbo_PortName.Text = GlobalClass.strPortName;
+                cbo_BaudRate.Text = GlobalClass.iBaudRate.ToString();
+
+
+                // Two stop bits are checked first, so a saved setting with two stop bits always
+                // shows "N82" whatever parity was saved. With one stop bit, a parity other than
+                // None, Even or Odd leaves the combo text unchanged.
+                if (GlobalClass.strStopbits == "2")
+                {
+                    cbo_DataBits.Text = "N82";
+                }
+                else
+                {
+                    switch (GlobalClass.strParity)
+                    {
+                        case "None":
+                            cbo_DataBits.Text = "N81";
+                            break;
+                        case "Even":
+                            cbo_DataBits.Text = "E81";
+                            break;
+                        case "Odd":
+                            cbo_DataBits.Text = "O81";
+                            break;
+
+                    }
+
+                }
+
+              
+                // Only the first letter of the parity name is shown, in lower case. For example,
+                // "COM1", 9600, "None" and "1" give "COM1/9600bps/n.8.1" followed by the status
+                // text from the ini file. An empty parity string makes Substring throw, which ends
+                // the load through the catch below.
+                statusLabelConnection.Text = GlobalClass.strPortName + "/" + GlobalClass.iBaudRate + "bps/" + GlobalClass.strParity.Substring(0, 1).ToLower() + ".8." + GlobalClass.strStopbits + ini.ReadValue("Meter", "CommunicationStatus");
+
+                // GDI charset 134 is GB2312, which lets the "宋体" font draw Chinese text. The red
+                // dot is the starting colour of the indicator.
+                statusLabel.Font = new System.Drawing.Font("宋体", 14.25f, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+                statusLabel.Text = "●";
+                statusLabel.ForeColor = Color.Red;
+
+
+
+                // Measurement node 0 is selected again so that it matches fp_Basic, the grid
+                // placed into grp_Show just below.
+                treeView_Celiang.SelectedNode = treeView_Celiang.Nodes[0];
+
+                //加载第一次时，加载基本量
+                grp_Show.Controls.Clear();
+                // The grid is placed at Pstart (13,20), the offset used for measurement views.
+                // PstartSet (13,60) is the offset used for the settings views.
+                grp_Show.Controls.Add(this.fp_Basic);
+                this.fp_Basic.Location = this.Pstart;
+                // The handler is attached before StrValue is set, so any change notice raised by
+                // that assignment reaches clsboll_ValueChanged. Setting StrValue first would lose
+                // that first notice.
+                GlobalClass.clsbool.ValueChanged += new EventHandler(clsboll_ValueChanged);
+                GlobalClass.clsbool.StrValue = true;
+                #endregion
+
+                #region 费率生效日期设置
+
+
+                #region 81
+                this.comboBoxCellTypeShangxiaDian.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                // This overrides the String editor value set earlier in this method. The value
+                // later assignment wins, so these cells now hold the ItemData code ("00" or "01")
+                // rather than the displayed text.
+                this.comboBoxCellTypeShangxiaDian.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+                this.comboBoxCellTypeShangxiaDian.ItemData = new string[] {
+        "00",
+        "01"};
+                #endregion
+
+                #region 
+                this.comboBoxCellTypeAlarm.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                this.comboBoxCellTypeAlarm.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+                // The codes are not contiguous; they jump from 0B to 10, 15 to 20 and 25 to 40. No
+                // Items list is set here, so only the codes are listed.
+                this.comboBoxCellTypeAlarm.ItemData = new string[] {
+        "00",
+        "01",
+        "02",
+        "03",
+        "04",
+        "05",
+        "06",
+        "07",
+        "08",
+        "09",
+        "0A",
+        "0B",
+        "10",
+        "11",
+        "12",
+        "13",
+        "14",
+        "15",
+        "20",
+        "21",
+        "22",
+        "23",
+        "24",
+        "25",
+        "40",
+        "41",
+        "42",
+        "43",
+        "44"};
+                #endregion
+
+                #region
+                this.comboBoxCellTypeDI.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                this.comboBoxCellTypeDI.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+                // ItemData and Items are paired by position: "00" is DI1-ON and "07" is DI4-OFF.
+                // Both arrays must keep 8 entries in the same order.
+                this.comboBoxCellTypeDI.ItemData = new string[] {
+        "00",
+        "01",
+        "02",
+        "03",
+        "04",
+        "05",
+        "06",
+        "07"};
+                this.comboBoxCellTypeDI.Items = new string[] {
+        "DI1-ON",
+        "DI1-OFF",
+        "DI2-ON",
+        "DI2-OFF",
+        "DI3-ON",
+        "DI3-OFF",
+        "DI4-ON",
+        "DI4-OFF"};
+                #endregion
+
+                #region
+                this.comboBoxCellTypeDO.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                this.comboBoxCellTypeDO.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+                // The codes are paired by position with the Items list below: "00" is DO1-ON and
+                // "03" is DO2-OFF. Both arrays must keep 4 entries.
+                this.comboBoxCellTypeDO.ItemData = new string[] {
+        "00",
+        "01",
+        "02",
+        "03"};
+                this.comboBoxCellTypeDO.Items = new string[] {
+        "DO1-ON",
+        "DO1-OFF",
+        "DO2-ON",
+        "DO2-OFF"};
+
+                #endregion
+
+                #region
+                this.comboBoxCellTypeAction.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+                this.comboBoxCellTypeAction.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+                // Nine codes, 00 to 08, are set with no Items list here, so only the codes are
+                // listed.
+                this.comboBoxCellTypeAction.ItemData = new string[] {
+        "00",
+        "01",
+        "02",
+        "03",
+        "04",
+        "05",
+        "06",
+        "07",
+        "08"};
+
+                #endregion
+
+                #region
+
+                for (int i = 0; i < fp_ZiDingYi.Sheets[0].RowCount; i++)
+                {
+                    // Each row gets two register addresses 30 apart. Row 0 gets 0x1000 and 0x101E,
+                    // and row 29 gets 0x101D and 0x103B. The two columns only stay free of overlap
+                    // while the sheet has 30 rows or fewer.
+                    fp_ZiDingYi.Sheets[0].Cells[i, 0].Value = "0x" + (0x1000 + i).ToString("X4");
+                    fp_ZiDingYi.Sheets[0].Cells[i, 2].Value = "0x" + (0x1000 + i + 30).ToString("X4");
+                }
+                #endregion
+
+                #endregion
+
+                // The calibration page is removed from the tab control on every load, whatever
+                // ReadFactory found. Its controls stay on the form object but are not shown until
+                // the page is added back.
+                this.tabControl1.Controls.Remove(this.tp_Calibration);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+
+        }
     }
 }

@@ -61,8 +61,8 @@ namespace FarPoint.Win.Spread.CellType
     public enum DateTimeFormat { UserDefined, ShortTime, TimeFormat, TimeNoSec }
 }
 
-// Form1.cs and one other form name these namespaces in using directives without using any
-// type from them, so each only has to exist.
+// Two pieces of the multifunction form's designer name these namespaces in using directives
+// without using any type from them, so each only has to exist.
 namespace FarPoint.Win.Spread.Print
 {
     internal static class NamespaceMarker { }
