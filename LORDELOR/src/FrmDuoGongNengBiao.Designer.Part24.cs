@@ -194,16 +194,16 @@ namespace LORDELOR
             this.fp_RateSet_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
 
             // 创建自定义数字格式验证器
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.DecimalPlaces = 0;
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.MaximumValue = 31D;
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.MinimumValue = 1D;
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.NullDisplay = "1~31";
-            numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f.SpinButton = true;
+            FarPoint.Win.Spread.CellType.NumberCellType numberCT_Day = new FarPoint.Win.Spread.CellType.NumberCellType();
+            numberCT_Day.DecimalPlaces = 0;
+            numberCT_Day.MaximumValue = 31D;
+            numberCT_Day.MinimumValue = 1D;
+            numberCT_Day.NullDisplay = "1~31";
+            numberCT_Day.SpinButton = true;
 
             this.fp_RateSet_Sheet1.ColumnCount = 8;
             this.fp_RateSet_Sheet1.RowCount = 5;
-            this.fp_RateSet_Sheet1.Cells.Get(0, 0).CellType = numberCT_0d4a2c72_60f7_4861_96da_23829a27f42f;  // 指定自定义CellType
+            this.fp_RateSet_Sheet1.Cells.Get(0, 0).CellType = numberCT_Day;  // 指定自定义CellType
             this.fp_RateSet_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_RateSet_Sheet1.Cells.Get(0, 0).Locked = true;
             this.fp_RateSet_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
@@ -213,14 +213,14 @@ namespace LORDELOR
             this.fp_RateSet_Sheet1.Cells.Get(0, 1).Value = "日";
             this.fp_RateSet_Sheet1.Cells.Get(0, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
 
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3 = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.DecimalPlaces = 0;
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.MaximumValue = 23D;
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.MinimumValue = 0D;
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.NullDisplay = "0~23";
-            numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3.SpinButton = true;
+            FarPoint.Win.Spread.CellType.NumberCellType numberCT_Hour = new FarPoint.Win.Spread.CellType.NumberCellType();
+            numberCT_Hour.DecimalPlaces = 0;
+            numberCT_Hour.MaximumValue = 23D;
+            numberCT_Hour.MinimumValue = 0D;
+            numberCT_Hour.NullDisplay = "0~23";
+            numberCT_Hour.SpinButton = true;
 
-            this.fp_RateSet_Sheet1.Cells.Get(0, 2).CellType = numberCT_72e858e3_fa5c_4564_ac0d_b26184b954d3;  // 指定自定义CellType
+            this.fp_RateSet_Sheet1.Cells.Get(0, 2).CellType = numberCT_Hour;  // 指定自定义CellType
             this.fp_RateSet_Sheet1.Cells.Get(0, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_RateSet_Sheet1.Cells.Get(0, 2).Locked = true;
             this.fp_RateSet_Sheet1.Cells.Get(0, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
@@ -255,21 +255,21 @@ namespace LORDELOR
             this.fp_RateSet_Sheet1.Cells.Get(0, 7).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_RateSet_Sheet1.Cells.Get(0, 7).Value = "时";
             this.fp_RateSet_Sheet1.Cells.Get(0, 7).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.ItemData = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_RateScheme = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_RateScheme.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_RateScheme.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            comboBoxCT_RateScheme.ItemData = new string[] {
         "00",
         "01",
         "10",
         "11"};
-            comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179.Items = new string[] {
+            comboBoxCT_RateScheme.Items = new string[] {
         "普通月费率",
         "普通周费率",
         "带节假日月费率",
         "带节假日周费率"};
 
-            this.fp_RateSet_Sheet1.Cells.Get(1, 0).CellType = comboBoxCT_1c238e7b_3677_40db_abdc_b2523d139179;  // 指定自定义CellType
+            this.fp_RateSet_Sheet1.Cells.Get(1, 0).CellType = comboBoxCT_RateScheme;  // 指定自定义CellType
             this.fp_RateSet_Sheet1.Cells.Get(1, 0).ColumnSpan = 4;
             this.fp_RateSet_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_RateSet_Sheet1.Cells.Get(1, 0).Locked = true;
@@ -278,20 +278,20 @@ namespace LORDELOR
             this.fp_RateSet_Sheet1.Cells.Get(1, 1).Locked = true;
             this.fp_RateSet_Sheet1.Cells.Get(1, 2).Locked = true;
             this.fp_RateSet_Sheet1.Cells.Get(1, 3).Locked = true;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.ItemData = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_BackupRateScheme = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_BackupRateScheme.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_BackupRateScheme.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            comboBoxCT_BackupRateScheme.ItemData = new string[] {
         "00",
         "01",
         "10",
         "11"};
-            comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6.Items = new string[] {
+            comboBoxCT_BackupRateScheme.Items = new string[] {
         "普通月费率",
         "普通周费率",
         "带节假日月费率",
         "带节假日周费率"};
-            this.fp_RateSet_Sheet1.Cells.Get(1, 4).CellType = comboBoxCT_3726b6e3_cebf_4fa0_87cb_5b284dbc85f6;  // 指定自定义CellType
+            this.fp_RateSet_Sheet1.Cells.Get(1, 4).CellType = comboBoxCT_BackupRateScheme;  // 指定自定义CellType
             this.fp_RateSet_Sheet1.Cells.Get(1, 4).ColumnSpan = 4;
             this.fp_RateSet_Sheet1.Cells.Get(1, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_RateSet_Sheet1.Cells.Get(1, 4).Value = -1;
@@ -472,57 +472,57 @@ namespace LORDELOR
             this.fp_Other_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.R1C1;
             this.fp_Other_Sheet1.ColumnCount = 2;
             this.fp_Other_Sheet1.RowCount = 10;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_EnergyPulse = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_EnergyPulse.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_EnergyPulse.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_EnergyPulse.Items = new string[] {
         "有功电能脉冲",
         "无功电能脉冲"};
-            this.fp_Other_Sheet1.Cells.Get(0, 0).CellType = comboBoxCT_4c4a63a9_2ac1_4a53_8529_033d36f8eb98;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(0, 0).CellType = comboBoxCT_EnergyPulse;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(0, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(0, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(0, 0).Locked = false;
             this.fp_Other_Sheet1.Cells.Get(0, 0).Value = -1;
             this.fp_Other_Sheet1.Cells.Get(0, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_CurrentDirection = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_CurrentDirection.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_CurrentDirection.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_CurrentDirection.Items = new string[] {
         "正向",
         "反向"};
 
-            this.fp_Other_Sheet1.Cells.Get(1, 0).CellType = comboBoxCT_e9a2fed9_1d1b_49a3_a749_6c074e598c3e;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(1, 0).CellType = comboBoxCT_CurrentDirection;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(1, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(1, 0).Locked = false;
             this.fp_Other_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_CyclicDisplay = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_CyclicDisplay.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_CyclicDisplay.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_CyclicDisplay.Items = new string[] {
         "不循环显示",
         "循环显示"};
 
-            this.fp_Other_Sheet1.Cells.Get(2, 0).CellType = comboBoxCT_249e0eea_432d_48d4_9253_73511a57f940;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(2, 0).CellType = comboBoxCT_CyclicDisplay;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(2, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(2, 0).Value = -1;
             this.fp_Other_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_AlarmFlash = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_AlarmFlash.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_AlarmFlash.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_AlarmFlash.Items = new string[] {
         "OFF",
         "ON"};
 
-            this.fp_Other_Sheet1.Cells.Get(3, 0).CellType = comboBoxCT_0c2754ad_fc8c_49df_9d75_dee9b11cc0f4;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(3, 0).CellType = comboBoxCT_AlarmFlash;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(3, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_StartupScreen = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_StartupScreen.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_StartupScreen.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_StartupScreen.Items = new string[] {
         "0:U ",
         "1:I ",
         "2:P ",
@@ -532,26 +532,26 @@ namespace LORDELOR
         "6:F ",
         "7:EP"};
 
-            this.fp_Other_Sheet1.Cells.Get(4, 0).CellType = comboBoxCT_0420c84b_4ea2_4879_b981_2algebra6c79513;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(4, 0).CellType = comboBoxCT_StartupScreen;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(4, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(4, 0).Value = -1;
             this.fp_Other_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
 
-            FarPoint.Win.Spread.CellType.NumberCellType numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59 = new FarPoint.Win.Spread.CellType.NumberCellType();
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.DecimalPlaces = 0;
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.MaximumValue = 240D;
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.MinimumValue = 0D;
-            numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59.SpinButton = true;
+            FarPoint.Win.Spread.CellType.NumberCellType numberCT_Backlight = new FarPoint.Win.Spread.CellType.NumberCellType();
+            numberCT_Backlight.DecimalPlaces = 0;
+            numberCT_Backlight.MaximumValue = 240D;
+            numberCT_Backlight.MinimumValue = 0D;
+            numberCT_Backlight.SpinButton = true;
 
-            this.fp_Other_Sheet1.Cells.Get(5, 0).CellType = numberCT_ecedc23f_7f88_43ce_abaa_b6a9f4b28b59;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(5, 0).CellType = numberCT_Backlight;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(5, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_DemandPeriod = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_DemandPeriod.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_DemandPeriod.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_DemandPeriod.Items = new string[] {
         "0:历史极值 ",
         "1:1min ",
         "2:5min ",
@@ -560,15 +560,15 @@ namespace LORDELOR
         "5:60min ",
         "6:1440min"};
 
-            this.fp_Other_Sheet1.Cells.Get(6, 0).CellType = comboBoxCT_7cc023d2_2058_4fcf_9cab_c7605e07109f;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(6, 0).CellType = comboBoxCT_DemandPeriod;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(6, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(6, 0).Value = -1;
             this.fp_Other_Sheet1.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_ExtremePeriod = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_ExtremePeriod.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_ExtremePeriod.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_ExtremePeriod.Items = new string[] {
         "0:历史极值 ",
         "1:1min ",
         "2:5min ",
@@ -577,22 +577,22 @@ namespace LORDELOR
         "5:60min ",
         "6:1440min"};
 
-            this.fp_Other_Sheet1.Cells.Get(7, 0).CellType = comboBoxCT_98232e99_87fd_44b9_a98e_5db284195a45;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(7, 0).CellType = comboBoxCT_ExtremePeriod;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(7, 0).ColumnSpan = 2;
             this.fp_Other_Sheet1.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(7, 0).Value = -1;
             this.fp_Other_Sheet1.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
 
-            FarPoint.Win.Spread.CellType.DateTimeCellType dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6 = new FarPoint.Win.Spread.CellType.DateTimeCellType();
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.Calendar = ((System.Globalization.Calendar)(resources.GetObject("dateTimeCellType169.Calendar")));
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.CalendarSurroundingDaysColor = System.Drawing.SystemColors.GrayText;
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.DateDefault = new System.DateTime(2023, 1, 19, 10, 25, 44, 0);
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.MaximumTime = System.TimeSpan.Parse("23:59:59.9999999");
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.TimeDefault = new System.DateTime(2023, 1, 19, 10, 25, 44, 0);
-            dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6.UserDefinedFormat = "yyyy-MM-dd\u00A0HH:mm:ss";
+            FarPoint.Win.Spread.CellType.DateTimeCellType dateTimeCT_Clock = new FarPoint.Win.Spread.CellType.DateTimeCellType();
+            dateTimeCT_Clock.Calendar = ((System.Globalization.Calendar)(resources.GetObject("dateTimeCellType169.Calendar")));
+            dateTimeCT_Clock.CalendarSurroundingDaysColor = System.Drawing.SystemColors.GrayText;
+            dateTimeCT_Clock.DateDefault = new System.DateTime(2023, 1, 19, 10, 25, 44, 0);
+            dateTimeCT_Clock.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
+            dateTimeCT_Clock.MaximumTime = System.TimeSpan.Parse("23:59:59.9999999");
+            dateTimeCT_Clock.TimeDefault = new System.DateTime(2023, 1, 19, 10, 25, 44, 0);
+            dateTimeCT_Clock.UserDefinedFormat = "yyyy-MM-dd\u00A0HH:mm:ss";
 
-            this.fp_Other_Sheet1.Cells.Get(8, 0).CellType = dateTimeCT_fe6555c3_9955_439d_8a4d_c68e1f87d7c6;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Cells.Get(8, 0).CellType = dateTimeCT_Clock;  // 指定自定义CellType
             this.fp_Other_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Left;
             this.fp_Other_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             FarPoint.Win.Spread.CellType.ButtonCellType buttonCellType13 = new FarPoint.Win.Spread.CellType.ButtonCellType();
@@ -634,24 +634,24 @@ namespace LORDELOR
             this.fp_Other_Sheet1.Rows.Get(0).Label = "电能脉冲选择";
             this.fp_Other_Sheet1.Rows.Get(1).Height = 22F;
             this.fp_Other_Sheet1.Rows.Get(1).Label = "电流方向";
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_CurrentRangeRow = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_CurrentRangeRow.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_CurrentRangeRow.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_CurrentRangeRow.Items = new string[] {
         "100.0A以下",
         "100A及以上"};
 
-            this.fp_Other_Sheet1.Rows.Get(2).CellType = comboBoxCT_307eccc2_7ffd_4308_9c90_119c0d1656c3;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Rows.Get(2).CellType = comboBoxCT_CurrentRangeRow;  // 指定自定义CellType
             this.fp_Other_Sheet1.Rows.Get(2).Height = 22F;
             this.fp_Other_Sheet1.Rows.Get(2).Label = "循环显示";
             this.fp_Other_Sheet1.Rows.Get(3).Height = 22F;
             this.fp_Other_Sheet1.Rows.Get(3).Label = "报警闪烁";
             this.fp_Other_Sheet1.Rows.Get(4).Height = 22F;
             this.fp_Other_Sheet1.Rows.Get(4).Label = "开机显示界面";
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_DemandPeriodRow = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_DemandPeriodRow.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_DemandPeriodRow.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_DemandPeriodRow.Items = new string[] {
         "0:历史极值",
         "1:1min ",
         "2:5min ",
@@ -659,12 +659,12 @@ namespace LORDELOR
         "4:30min ",
         "5:60min ",
         "6:1440min"};
-            this.fp_Other_Sheet1.Rows.Get(6).CellType = comboBoxCT_dcd720cc_070a_4734_8ae0_acc463b3dd71;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Rows.Get(6).CellType = comboBoxCT_DemandPeriodRow;  // 指定自定义CellType
             this.fp_Other_Sheet1.Rows.Get(6).Label = "需量区间时间";
-            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_c84c3857_8c27_4580_933a_d35255074310 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            comboBoxCT_c84c3857_8c27_4580_933a_d35255074310.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            comboBoxCT_c84c3857_8c27_4580_933a_d35255074310.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            comboBoxCT_c84c3857_8c27_4580_933a_d35255074310.Items = new string[] {
+            FarPoint.Win.Spread.CellType.ComboBoxCellType comboBoxCT_ExtremePeriodRow = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            comboBoxCT_ExtremePeriodRow.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            comboBoxCT_ExtremePeriodRow.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            comboBoxCT_ExtremePeriodRow.Items = new string[] {
         "0:历史极值",
         "1:1min ",
         "2:5min ",
@@ -672,7 +672,7 @@ namespace LORDELOR
         "4:30min ",
         "5:60min ",
         "6:1440min"};
-            this.fp_Other_Sheet1.Rows.Get(7).CellType = comboBoxCT_c84c3857_8c27_4580_933a_d35255074310;  // 指定自定义CellType
+            this.fp_Other_Sheet1.Rows.Get(7).CellType = comboBoxCT_ExtremePeriodRow;  // 指定自定义CellType
             this.fp_Other_Sheet1.Rows.Get(7).Label = "极值区间时间";
             this.fp_Other_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
             #endregion
