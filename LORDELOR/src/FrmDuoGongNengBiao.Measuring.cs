@@ -268,9 +268,8 @@ namespace LORDELOR
                             case "Energy":
                             case "EnergyT":
 
-                                // isFactoryMode is reused here as a plain "all reads in this block
-                                // succeeded" flag and is cleared before each chain.
-                                isFactoryMode = false;
+                                // requestsSucceeded is cleared before each chain.
+                                requestsSucceeded = false;
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
                                        GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout,
                                        GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "2E", ref valuesEnergyT, ref strMsg))
@@ -281,9 +280,9 @@ namespace LORDELOR
                                     Thread.Sleep(50);
                                     if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
                                           GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout,
-                                          GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "1100", ref valuesEnergyTint64, ref strMsg)) isFactoryMode = true;
+                                          GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "1100", ref valuesEnergyTint64, ref strMsg)) requestsSucceeded = true;
                                 }
-                                if (!isFactoryMode)
+                                if (!requestsSucceeded)
                                 {
                                     valuesEnergyT = new byte[124];
                                     valuesEnergyTint64 = new byte[176];
@@ -297,7 +296,7 @@ namespace LORDELOR
                                 // = 0x104 (120 registers of 2 bytes = 240 bytes), then the short
                                 // array at 0x55F. valuesEnergyRate is only filled once all three
                                 // reads succeed.
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 byte[] values1 = new byte[240];
                                 // 240 - 88 = 152 bytes, so with the first 240 the combined block
                                 // is 392 bytes, the same size as the fallback array below.
@@ -320,14 +319,14 @@ namespace LORDELOR
                                         {
                                             values1.CopyTo(valuesEnergyRate, 0);
                                             values2.CopyTo(valuesEnergyRate, 240);
-                                            isFactoryMode = true;
+                                            requestsSucceeded = true;
                                         }
                                     }
                                 }
-                                // Any failed step in the chain leaves isFactoryMode false, so the
+                                // Any failed step in the chain leaves requestsSucceeded false, so the
                                 // whole block is reset, not just the part that failed; this keeps
                                 // the table from mixing new and old chunks.
-                                if (!isFactoryMode)
+                                if (!requestsSucceeded)
                                 {
                                     valuesEnergyRate = new byte[240 + 240 - 88];
                                     valuesRate = new short[1];
@@ -337,7 +336,7 @@ namespace LORDELOR
                                 // Four chunked reads from 0x1198 (then 0x1210, 0x1288, 0x1300),
                                 // followed by the same 0x55F read as the tariff block. The sizes
                                 // are 240 * 3 + 64 = 784 bytes in total.
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 byte[] valuesInt1 = new byte[240];
 
                                 byte[] valuesInt2 = new byte[240];
@@ -380,14 +379,14 @@ namespace LORDELOR
                                                     valuesInt2.CopyTo(valuesInt64EnergyRate, 240);
                                                     valuesInt3.CopyTo(valuesInt64EnergyRate, 240 + 240);
                                                     valuesInt4.CopyTo(valuesInt64EnergyRate, 240 + 240 + 240);
-                                                    isFactoryMode = true;
+                                                    requestsSucceeded = true;
                                                 }
 
                                             }
                                         }
                                     }
                                 }
-                                if (!isFactoryMode)
+                                if (!requestsSucceeded)
                                 {
                                     valuesInt64EnergyRate = new byte[240 * 3 + 64];
                                     valuesRate = new short[1];
@@ -396,7 +395,7 @@ namespace LORDELOR
                             case "Extremum":
                                 // Extreme values are three reads from 0x150, 0x1C8 and 0x240,
                                 // giving 240 + 240 + 38 = 518 bytes.
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 byte[] values3 = new byte[240];
                                 byte[] values4 = new byte[240];
                                 byte[] values5 = new byte[38];
@@ -417,11 +416,11 @@ namespace LORDELOR
                                             values3.CopyTo(valuesExtremum, 0);
                                             values4.CopyTo(valuesExtremum, 240);
                                             values5.CopyTo(valuesExtremum, 240 + 240);
-                                            isFactoryMode = true;
+                                            requestsSucceeded = true;
                                         }
                                     }
                                 }
-                                if (!isFactoryMode) valuesExtremum = new byte[240 * 2 + 38];
+                                if (!requestsSucceeded) valuesExtremum = new byte[240 * 2 + 38];
                                 break;
                             // Demand is two reads from 0x270 and 0x2E8, giving 240 + 48 = 288
                             // bytes.
@@ -429,7 +428,7 @@ namespace LORDELOR
                                 byte[] values26 = new byte[240];
                                 byte[] values27 = new byte[48];
 
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
                                     GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout,
                                     GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "270", ref values26, ref strMsg))
@@ -442,17 +441,17 @@ namespace LORDELOR
                                         values26.CopyTo(valuesDemand, 0);
                                         values27.CopyTo(valuesDemand, 240);
 
-                                        isFactoryMode = true;
+                                        requestsSucceeded = true;
                                     }
                                 }
-                                if (!isFactoryMode) valuesDemand = new byte[48 + 240];
+                                if (!requestsSucceeded) valuesDemand = new byte[48 + 240];
 
                                 break;
                             // Power quality is five reads from 0x300 in steps of 120 registers
                             // (0x300, 0x378, 0x3F0, 0x468, 0x4E0), giving 240 * 4 + 54 = 1014
                             // bytes.
                             case "Quality":
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
 
                                 byte[] values31 = new byte[240];
                                 byte[] values32 = new byte[240];
@@ -490,13 +489,13 @@ namespace LORDELOR
                                                     values34.CopyTo(valuesQuality, 240 + 240);
                                                     values35.CopyTo(valuesQuality, 240 + 240+240);
                                                     values36.CopyTo(valuesQuality, 240 + 240+240+240);
-                                                    isFactoryMode = true;
+                                                    requestsSucceeded = true;
                                                 }
                                             }
                                         }
                                     }
                                 }
-                                if (!isFactoryMode) valuesQuality = new byte[54 + 240 * 4];
+                                if (!requestsSucceeded) valuesQuality = new byte[54 + 240 * 4];
                                 break;
                             case "StationAndT":
                                 if (!GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
@@ -507,7 +506,7 @@ namespace LORDELOR
                             // settings block at 0xA00. The fallback for that settings block is 32
                             // * 2 + 2 = 66 bytes.
                             case "FreezeData":
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 byte[] values40 = new byte[240];
                                 byte[] values41 = new byte[70];
 
@@ -527,11 +526,11 @@ namespace LORDELOR
                                         {
                                             values40.CopyTo(valuesDongjie, 0);
                                             values41.CopyTo(valuesDongjie, 240);
-                                            isFactoryMode = true;
+                                            requestsSucceeded = true;
                                         }
                                     }
                                 }
-                                if (!isFactoryMode)
+                                if (!requestsSucceeded)
                                 {
                                     valuesDongjie = new byte[240 + 70];
                                     valuesDonjieSet = new byte[32 * 2 + 2];
@@ -541,7 +540,7 @@ namespace LORDELOR
                             // Record data is 240 bytes from 0x600 and 52 + 20 * 8 = 212 bytes from
                             // 0x678, giving 452 bytes in total.
                             case "Record":
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 byte[] values50 = new byte[240];
                                 byte[] values51 = new byte[52 + 20 * 8];
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
@@ -555,16 +554,16 @@ namespace LORDELOR
                                     {
                                         values50.CopyTo(valuesRecord, 0);
                                         values51.CopyTo(valuesRecord, 240);
-                                        isFactoryMode = true;
+                                        requestsSucceeded = true;
                                     }
                                 }
-                                if (!isFactoryMode) valuesRecord = new byte[240 + 52 + 20 * 8];
+                                if (!requestsSucceeded) valuesRecord = new byte[240 + 52 + 20 * 8];
                                 break;
                             // The ushort settings at 0xD00 are read before the values at 0x1000,
                             // and both must succeed; on failure they reset to 60 ushorts and 120
                             // bytes.
                             case "ZiDingYiRead":
-                                isFactoryMode = false;
+                                requestsSucceeded = false;
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
                                     GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout,
                                     GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "D00", ref val_ZiDingYiReadSet, ref strMsg))
@@ -572,9 +571,9 @@ namespace LORDELOR
                                     Thread.Sleep(50);
                                     if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
                                         GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout,
-                                        GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "1000", ref val_ZiDingYiRead, ref strMsg)) isFactoryMode = true;
+                                        GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "1000", ref val_ZiDingYiRead, ref strMsg)) requestsSucceeded = true;
                                 }
-                                if (!isFactoryMode)
+                                if (!requestsSucceeded)
                                 {
                                     val_ZiDingYiReadSet = new ushort[30 * 2];
                                     val_ZiDingYiRead = new byte[30 * 4];

@@ -100,18 +100,17 @@ namespace LORDELOR
                         byte[] numArray4 = new byte[32];
                         short[] numArray5 = new short[1];
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
-                        // isFactoryMode is reused here only as a flag that both reads succeeded.
-                        // It is reset first so that a value left over from an earlier read cannot
-                        // fill the grid after a failed read.
-                        this.isFactoryMode = false;
+                        // requestsSucceeded is reset first so that a value left over from an
+                        // earlier read cannot fill the grid after a failed read.
+                        this.requestsSucceeded = false;
                         if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "822", ref numArray4, ref this.strMsg))
                         {
                             // Pauses between two requests that go back to back to the same device.
                             Thread.Sleep(50);
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "508", ref numArray5, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                           // Turns the status word into a 16-character binary string with the most
                           // significant bit first, so bit n is at index 15 - n. For example, 3
@@ -179,15 +178,15 @@ namespace LORDELOR
                     case "Alarm":
                         byte[] numArray8 = new byte[236];
                         short[] numArray9 = new short[28];
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
                         if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "900", ref numArray8, ref this.strMsg))
                         {
                             Thread.Sleep(50);
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "9A0", ref numArray9, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             // str4, str5 and str6 are the first three 16-bit enable words, written
                             // most significant bit first. Index 15 - k tests bit k.
@@ -302,15 +301,15 @@ namespace LORDELOR
                         byte[] numArray11 = new byte[252];
                         byte[] numArray12 = new byte[240];
                         byte[] numArray13 = new byte[12];
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
                         if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "B02", ref numArray12, ref this.strMsg))
                         {
                             Thread.Sleep(50);
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "B7A", ref numArray13, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             // The two reads are joined into one 252-byte image: 240 bytes from the
                             // first address and 12 from the second. This lets the six 42-byte
@@ -337,15 +336,15 @@ namespace LORDELOR
                         byte[] numArray14 = new byte[252];
                         byte[] numArray15 = new byte[240];
                         byte[] numArray16 = new byte[12];
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
                         if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "B98", ref numArray15, ref this.strMsg))
                         {
                             Thread.Sleep(50);
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "C10", ref numArray16, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             // Same 240 + 12 byte layout and six 42-byte tables as the main day
                             // tables, read from the other address range.
@@ -365,7 +364,7 @@ namespace LORDELOR
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "UploadFailed")}";
                         break;
                     case "RateHour":
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         byte[] numArray17 = new byte[36];
                         byte[] numArray18 = new byte[36];
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
@@ -373,9 +372,9 @@ namespace LORDELOR
                         {
                             Thread.Sleep(50);
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "C16", ref numArray18, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             // Each 36-byte buffer holds 12 two-byte date pairs followed by 12
                             // table numbers starting at byte 24. The two buffers fill the left and
@@ -393,7 +392,7 @@ namespace LORDELOR
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "UploadFailed")}";
                         break;
                     case "RateWeek":
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         byte[] numArray19 = new byte[8];
                         byte[] numArray20 = new byte[8];
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
@@ -402,9 +401,9 @@ namespace LORDELOR
                             // Unlike the other two-step reads, this second request is sent with no
                             // pause before it.
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "C28", ref numArray20, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             for (int index = 0; index < 8; ++index)
                             {
@@ -447,7 +446,7 @@ namespace LORDELOR
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "UploadFailed")}";
                         break;
                     case "RateSet":
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         byte[] numArray23 = new byte[4];
                         byte[] numArray24 = new byte[4];
                         byte[] numArray25 = new byte[18];
@@ -459,10 +458,10 @@ namespace LORDELOR
                             {
                                 Thread.Sleep(50);
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "CBA", ref numArray25, ref this.strMsg))
-                                    this.isFactoryMode = true;
+                                    this.requestsSucceeded = true;
                             }
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             this.fp_RateSet.Sheets[0].Cells[0, 0].Value = (object)numArray23[2].ToString("00");
                             this.fp_RateSet.Sheets[0].Cells[0, 2].Value = (object)numArray23[3].ToString("00");
@@ -508,15 +507,15 @@ namespace LORDELOR
                     case "Other":
                         byte[] numArray27 = new byte[204];
                         short[] numArray28 = new short[6];
-                        this.isFactoryMode = false;
+                        this.requestsSucceeded = false;
                         statusLabelPort.Text = $"{ini.ReadValue("Meter", "Status")}:{ini.ReadValue("Set", "Uploading")}";
                         if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "801", ref numArray27, ref this.strMsg))
                         {
                             Thread.Sleep(50);
                             if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout, GlobalClass.strAddress, "03", "8F9", ref numArray28, ref this.strMsg))
-                                this.isFactoryMode = true;
+                                this.requestsSucceeded = true;
                         }
-                        if (this.isFactoryMode)
+                        if (this.requestsSucceeded)
                         {
                             for (int index = 0; index < 6; ++index)
                                 this.fp_Other.Sheets[0].Cells[index, 0].Value = (object)numArray27[index];

@@ -35,7 +35,7 @@ namespace LORDELOR
                             short[] dataAF04 = new short[3];
                             byte[] dataB5 = new byte[4];
 
-                            isFactoryMode = false;
+                            requestsSucceeded = false;
 
                             statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "Downloading");
                             dataAF04[0] = short.Parse(fp_SingalInput.Sheets[0].Cells[0, 0].Value.ToString());
@@ -52,10 +52,10 @@ namespace LORDELOR
                                 System.Threading.Thread.Sleep(50);
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout 
                                     , GlobalClass.strAddress, "16", "80E", ref dataB5, ref strMsg))
-                                    isFactoryMode = true;
+                                    requestsSucceeded = true;
                             }
 
-                            if (isFactoryMode)
+                            if (requestsSucceeded)
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadSuccessful");
                             else
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");
@@ -157,7 +157,7 @@ namespace LORDELOR
                             byte[] dataB7 = new byte[14 * 4 * 4];
                             short[] dataAFA0 = new short[28];
 
-                            isFactoryMode = false;
+                            requestsSucceeded = false;
 
                             statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "Downloading");
                             string strValue_1, strValue_2, strValue_3;
@@ -262,11 +262,11 @@ namespace LORDELOR
                                     System.Threading.Thread.Sleep(50);
                                     if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout 
                                     , GlobalClass.strAddress, "16", "9A0", ref dataAFA0, ref strMsg))
-                                        isFactoryMode = true;
+                                        requestsSucceeded = true;
                                 }
                             }
 
-                            if (isFactoryMode)
+                            if (requestsSucceeded)
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadSuccessful");
                             else
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");
@@ -301,7 +301,7 @@ namespace LORDELOR
                             byte[] dataAC00 = new byte[252];
                             byte[] dataD46C = new byte[52];
 
-                            isFactoryMode = false;
+                            requestsSucceeded = false;
 
                             statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "Downloading");
                             #region
@@ -323,10 +323,10 @@ namespace LORDELOR
                                 System.Threading.Thread.Sleep(50);
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout
                                     , GlobalClass.strAddress, "16", (0xBFC).ToString("x4"), ref dataD46C, ref strMsg))
-                                    isFactoryMode = true;
+                                    requestsSucceeded = true;
                             }
 
-                            if (isFactoryMode)
+                            if (requestsSucceeded)
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadSuccessful");
                             else
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");
@@ -410,7 +410,7 @@ namespace LORDELOR
                             byte[] dataB96 = new byte[1 + 1 + 1 + 1];
                             byte[] dataCBA = new byte[3 * 6];
 
-                            isFactoryMode = false;
+                            requestsSucceeded = false;
 
                             statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "Downloading");
 
@@ -433,10 +433,10 @@ namespace LORDELOR
                                 System.Threading.Thread.Sleep(50);
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout 
                                     , GlobalClass.strAddress, "16", "CBA", ref dataCBA, ref strMsg))
-                                    isFactoryMode = true;
+                                    requestsSucceeded = true;
                             }
 
-                            if (isFactoryMode)
+                            if (requestsSucceeded)
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadSuccessful");
                             else
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");
@@ -491,7 +491,7 @@ namespace LORDELOR
                             //其他设置
                             byte[] dataA01 = new byte[6];
                             byte[] dataD466 = new byte[2];
-                            isFactoryMode = false;
+                            requestsSucceeded = false;
                             statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "Downloading");
                             for (int i = 0; i < 6; i++)
                             {
@@ -507,10 +507,10 @@ namespace LORDELOR
                                 System.Threading.Thread.Sleep(50);
                                 if (GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate, GlobalClass.iDatabits, GlobalClass.strParity, GlobalClass.strStopbits, GlobalClass.iWritetimeout, GlobalClass.iReadtimeout 
                                     , GlobalClass.strAddress, "16", "866", ref dataD466, ref strMsg))
-                                    isFactoryMode = true;
+                                    requestsSucceeded = true;
                             }
 
-                            if (isFactoryMode)
+                            if (requestsSucceeded)
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadSuccessful");
                             else
                                 statusLabelPort.Text = ini.ReadValue("Meter", "Status") + ':' + ini.ReadValue("Set", "DownloadFailed");

@@ -297,10 +297,10 @@ namespace LORDELOR
         TreeNode treeNode209 = new TreeNode("自定义数据");
         TreeNode treeNode210 = new TreeNode("其他参数");
         /// <summary>
-        /// The value stays false unless it is changed elsewhere; the factory controls shown here
-        /// depend on the marker file, not on this flag.
+        /// Set when every request of a chained read or write succeeded; each chain clears it
+        /// first.
         /// </summary>
-        bool isFactoryMode = false;
+        bool requestsSucceeded = false;
         private System.ComponentModel.IContainer components = null;
 
         public Frm多功能表()
