@@ -7,15 +7,15 @@ namespace LORDELOR
     /// </summary>
     public class Clsbool // 自定义类别
     {
-        private bool strValue;
+        private bool boolValue;
         public event EventHandler ValueChanged; //当属性值发生变化时触发的事件
 
-        public bool StrValue
+        public bool BoolValue
         {
-            get { return strValue; }
+            get { return boolValue; }
             set
             {
-                strValue = value;
+                boolValue = value;
                 OnValueChange(); // 设置属性值时触发事件
             }
         }

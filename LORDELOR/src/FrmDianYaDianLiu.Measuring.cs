@@ -8,7 +8,7 @@ namespace LORDELOR
     public partial class Frm电压电流 : Form
     {
         /// <summary>
-        /// Runs on every tick but does work only while GlobalClass.clsbool.StrValue is set, which
+        /// Runs on every tick but does work only while GlobalClass.clsbool.BoolValue is set, which
         /// the measuring tab sets and the other tabs clear. The timer is stopped for the whole body
         /// and restarted in finally, so a modal error box holds back further ticks until it is
         /// closed.
@@ -17,7 +17,7 @@ namespace LORDELOR
         {
             try
             {
-                if (GlobalClass.clsbool.StrValue)
+                if (GlobalClass.clsbool.BoolValue)
             {
                 // The finally block turns the timer back on on every path, including when the flag
                 // is off.
@@ -468,12 +468,12 @@ namespace LORDELOR
                     grp_Show.Controls.Clear();
                     TreeViewCL();
                     timer_Refresh.Enabled = true;
-                    GlobalClass.clsbool.StrValue = true;
+                    GlobalClass.clsbool.BoolValue = true;
                     break;
                 case 1:
                     grp_Show.Controls.Clear();
                     timer_Refresh.Enabled = false;
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.BoolValue = false;
 
                     grp_Show.Controls.Clear();
                     TreeViewSet();
@@ -487,7 +487,7 @@ namespace LORDELOR
                 case 2:
                     grp_Show.Controls.Clear();
                     timer_Refresh.Enabled = false;
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.BoolValue = false;
                     grp_Show.Controls.Add(grp_Jiaozhun); btn_Read.Location = new System.Drawing.Point(9, 20);
                     cbx_Xinghao.SelectedIndex = 0;
                     cbx_Module.SelectedIndex = 0;

@@ -373,7 +373,7 @@ namespace LORDELOR
             {
                 // A new thread starts only on a change to true. A change to false just lets the
                 // running GetData loop see the flag and exit.
-                if (GlobalClass.clsbool.StrValue)
+                if (GlobalClass.clsbool.BoolValue)
                 {
                     pollThread = new Thread(GetData);
                     // As a background thread, it does not keep the process alive when the form
@@ -395,10 +395,10 @@ namespace LORDELOR
         {
             try
             {
-                // The loop runs while clsbool.StrValue stays true and this is the latest poll
+                // The loop runs while clsbool.BoolValue stays true and this is the latest poll
                 // thread, so clearing the flag, or starting a newer thread, ends it after the
                 // current pass and its one-second sleep.
-                while (GlobalClass.clsbool.StrValue && pollThread == Thread.CurrentThread)
+                while (GlobalClass.clsbool.BoolValue && pollThread == Thread.CurrentThread)
                 {
                     if (GlobalClass.mdbs.IsOpen())
                     {

@@ -297,7 +297,7 @@ namespace LORDELOR
                     GlobalClass.clsbool.ValueChanged += new EventHandler(clsboll_ValueChanged);
                     // The handler is attached before the value is set so that this first change
                     // also reaches clsboll_ValueChanged.
-                    GlobalClass.clsbool.StrValue = true;
+                    GlobalClass.clsbool.BoolValue = true;
                     //对第0列和第2列写入寄存器地址，以hex显示给用户
                     for (int i = 0; i < fp_ZiDingYi.Sheets[0].RowCount; i++)
                     {

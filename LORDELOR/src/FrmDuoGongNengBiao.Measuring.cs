@@ -181,12 +181,12 @@ namespace LORDELOR
                 case 0:
                     grp_Show.Controls.Clear();
                     timer_Refresh.Enabled = true;
-                    GlobalClass.clsbool.StrValue = true;
+                    GlobalClass.clsbool.BoolValue = true;
                     TreeViewCL();
                     break;
                 case 1:
                     timer_Refresh.Enabled = false;
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.BoolValue = false;
                     grp_Show.Controls.Clear();
                     grp_Show.Controls.Add(btn_Write);
                     grp_Show.Controls.Add(btn_Read);
@@ -198,7 +198,7 @@ namespace LORDELOR
                 case 2:
                     grp_Show.Controls.Clear();
                     timer_Refresh.Enabled = false;
-                    GlobalClass.clsbool.StrValue = false;
+                    GlobalClass.clsbool.BoolValue = false;
                     grp_Show.Controls.Add(grp_Jiaozhun);
                     grp_Jiaozhun.Location = new Point(9, 20);
                     // The calibration group shown depends on the model text in the status bar;
@@ -224,7 +224,7 @@ namespace LORDELOR
         {
             try
             {
-                if (GlobalClass.clsbool.StrValue)
+                if (GlobalClass.clsbool.BoolValue)
                 {
                     communicationThread = new Thread(new ThreadStart(GetData));
                     communicationThread.IsBackground = true;
@@ -239,7 +239,7 @@ namespace LORDELOR
 
         /// <summary>
         /// Polling loop run on a background thread; it repeats once per second while
-        /// clsbool.StrValue stays true and reads only the block that matches the selected tree
+        /// clsbool.BoolValue stays true and reads only the block that matches the selected tree
         /// node. A failed read never throws here: the block's buffer is replaced with a zero-filled
         /// array of the same size, so the tables show zeros rather than stale values.
         /// </summary>
@@ -247,9 +247,9 @@ namespace LORDELOR
         {
             try
             {
-                // Setting clsbool.StrValue to false (tab 1 or 2), or starting a newer poll thread,
+                // Setting clsbool.BoolValue to false (tab 1 or 2), or starting a newer poll thread,
                 // ends this loop after the current pass and its one-second sleep.
-                while (GlobalClass.clsbool.StrValue && communicationThread == Thread.CurrentThread)
+                while (GlobalClass.clsbool.BoolValue && communicationThread == Thread.CurrentThread)
                 {
 
                     if (GlobalClass.mdbs.IsOpen())

@@ -15,7 +15,7 @@
         {
             try
             {
-                if (GlobalClass.clsbool.StrValue)
+                if (GlobalClass.clsbool.BoolValue)
                 {
                     // The timer is stopped while the grids are filled so a slow refresh cannot
                     // overlap the next tick. The finally block always turns it back on, even when

@@ -528,11 +528,11 @@ namespace LORDELOR
                 // PstartSet (13,60) is the offset used for the settings views.
                 grp_Show.Controls.Add(this.fp_Basic);
                 this.fp_Basic.Location = this.Pstart;
-                // The handler is attached before StrValue is set, so any change notice raised by
-                // that assignment reaches clsboll_ValueChanged. Setting StrValue first would lose
+                // The handler is attached before BoolValue is set, so any change notice raised by
+                // that assignment reaches clsboll_ValueChanged. Setting BoolValue first would lose
                 // that first notice.
                 GlobalClass.clsbool.ValueChanged += new EventHandler(clsboll_ValueChanged);
-                GlobalClass.clsbool.StrValue = true;
+                GlobalClass.clsbool.BoolValue = true;
                 #endregion
 
                 #region 费率生效日期设置

@@ -195,7 +195,7 @@ namespace Tests.Harness
             object flag = program.GetField("clsbool").GetValue(null);
             var handler = meter.GetType().GetMethod("clsboll_ValueChanged", BindingFlags.NonPublic | BindingFlags.Instance);
             flag.GetType().GetEvent("ValueChanged").RemoveEventHandler(flag, Delegate.CreateDelegate(typeof(EventHandler), meter, handler));
-            flag.GetType().GetProperty("StrValue").SetValue(flag, false);
+            flag.GetType().GetProperty("BoolValue").SetValue(flag, false);
             var link = (BaseData.Modbus)program.GetField("mdbs").GetValue(null);
             if (link.IsOpen())
                 link.Close();
