@@ -18,42 +18,42 @@ namespace LORDELOR
         /// </summary>
         private void InitializeComponentPart10()
         {
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fb = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fc = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fd = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fe = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType ff = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fg = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.TextCellType fh = new FarPoint.Win.Spread.CellType.TextCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fi = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fj = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fk = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fl = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fm = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fn = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fo = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fp = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fq = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fr = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fs = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType ft = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fu = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fv = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fw = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fx = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fy = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType fz = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType ga = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType gb = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType gc = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType gd = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType ge = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType gf = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
-            FarPoint.Win.Spread.CellType.ComboBoxCellType gg = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType freezeGroup1Item17 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType freezeGroup2Item17 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType freezeGroup3Item17 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType freezeGroup1Item18 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType freezeGroup2Item18 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType freezeGroup3Item18 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.TextCellType readableRecordsText = new FarPoint.Win.Spread.CellType.TextCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType1 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode1 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType2 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode2 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType3 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode3 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType4 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode4 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType5 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode5 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType6 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode6 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType7 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode7 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType8 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode8 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType9 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode9 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType10 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode10 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType11 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode11 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType12 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordCode12 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
+            FarPoint.Win.Spread.CellType.ComboBoxCellType recordType13 = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
             fp_FreezeData_Sheet1.Cells.Get(15, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fb.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fb.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fb.Items = new string[] {
+            freezeGroup1Item17.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            freezeGroup1Item17.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            freezeGroup1Item17.Items = new string[] {
         "0:Va",
         "1:Vb",
         "2:Vc",
@@ -81,15 +81,15 @@ namespace LORDELOR
         "24:PF",
         "25:F",
         "26:In"};
-            fp_FreezeData_Sheet1.Cells.Get(16, 0).CellType = fb;
+            fp_FreezeData_Sheet1.Cells.Get(16, 0).CellType = freezeGroup1Item17;
             fp_FreezeData_Sheet1.Cells.Get(16, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 0).Value = -1;
             fp_FreezeData_Sheet1.Cells.Get(16, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fc.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fc.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fc.Items = new string[] {
+            freezeGroup2Item17.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            freezeGroup2Item17.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            freezeGroup2Item17.Items = new string[] {
         "0:Va",
         "1:Vb",
         "2:Vc",
@@ -117,15 +117,15 @@ namespace LORDELOR
         "24:PF",
         "25:F",
         "26:In"};
-            fp_FreezeData_Sheet1.Cells.Get(16, 2).CellType = fc;
+            fp_FreezeData_Sheet1.Cells.Get(16, 2).CellType = freezeGroup2Item17;
             fp_FreezeData_Sheet1.Cells.Get(16, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 2).Value = -1;
             fp_FreezeData_Sheet1.Cells.Get(16, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fd.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fd.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fd.Items = new string[] {
+            freezeGroup3Item17.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            freezeGroup3Item17.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            freezeGroup3Item17.Items = new string[] {
         "0:正向有功电能-Ep+",
         "1:反向有功电能-Ep-",
         "2:正向无功电能-Eq+",
@@ -147,15 +147,15 @@ namespace LORDELOR
         "18:L1反向无功电能",
         "19:L2反向无功电能",
         "20:L3反向无功电能"};
-            fp_FreezeData_Sheet1.Cells.Get(16, 4).CellType = fd;
+            fp_FreezeData_Sheet1.Cells.Get(16, 4).CellType = freezeGroup3Item17;
             fp_FreezeData_Sheet1.Cells.Get(16, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 4).Value = -1;
             fp_FreezeData_Sheet1.Cells.Get(16, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 5).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(16, 5).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fe.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fe.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fe.Items = new string[] {
+            freezeGroup1Item18.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            freezeGroup1Item18.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            freezeGroup1Item18.Items = new string[] {
         "0:Va",
         "1:Vb",
         "2:Vc",
@@ -183,15 +183,15 @@ namespace LORDELOR
         "24:PF",
         "25:F",
         "26:In"};
-            fp_FreezeData_Sheet1.Cells.Get(17, 0).CellType = fe;
+            fp_FreezeData_Sheet1.Cells.Get(17, 0).CellType = freezeGroup1Item18;
             fp_FreezeData_Sheet1.Cells.Get(17, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 0).Value = -1;
             fp_FreezeData_Sheet1.Cells.Get(17, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            ff.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            ff.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            ff.Items = new string[] {
+            freezeGroup2Item18.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            freezeGroup2Item18.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            freezeGroup2Item18.Items = new string[] {
         "0:Va",
         "1:Vb",
         "2:Vc",
@@ -219,15 +219,15 @@ namespace LORDELOR
         "24:PF",
         "25:F",
         "26:In"};
-            fp_FreezeData_Sheet1.Cells.Get(17, 2).CellType = ff;
+            fp_FreezeData_Sheet1.Cells.Get(17, 2).CellType = freezeGroup2Item18;
             fp_FreezeData_Sheet1.Cells.Get(17, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 2).Value = -1;
             fp_FreezeData_Sheet1.Cells.Get(17, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fg.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fg.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fg.Items = new string[] {
+            freezeGroup3Item18.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            freezeGroup3Item18.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            freezeGroup3Item18.Items = new string[] {
         "0:正向有功电能-Ep+",
         "1:反向有功电能-Ep-",
         "2:正向无功电能-Eq+",
@@ -249,7 +249,7 @@ namespace LORDELOR
         "18:L1反向无功电能",
         "19:L2反向无功电能",
         "20:L3反向无功电能"};
-            fp_FreezeData_Sheet1.Cells.Get(17, 4).CellType = fg;
+            fp_FreezeData_Sheet1.Cells.Get(17, 4).CellType = freezeGroup3Item18;
             fp_FreezeData_Sheet1.Cells.Get(17, 4).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             fp_FreezeData_Sheet1.Cells.Get(17, 4).Value = -1;
             fp_FreezeData_Sheet1.Cells.Get(17, 4).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
@@ -408,7 +408,7 @@ namespace LORDELOR
             this.fp_Record_Sheet1.Cells.Get(0, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(0, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(0, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            this.fp_Record_Sheet1.Cells.Get(1, 0).CellType = fh;
+            this.fp_Record_Sheet1.Cells.Get(1, 0).CellType = readableRecordsText;
             this.fp_Record_Sheet1.Cells.Get(1, 0).ColumnSpan = 4;
             this.fp_Record_Sheet1.Cells.Get(1, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(1, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
@@ -418,9 +418,9 @@ namespace LORDELOR
             this.fp_Record_Sheet1.Cells.Get(1, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(1, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(1, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fi.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fi.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fi.Items = new string[] {
+            recordType1.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType1.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -428,13 +428,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(2, 0).CellType = fi;
+            this.fp_Record_Sheet1.Cells.Get(2, 0).CellType = recordType1;
             this.fp_Record_Sheet1.Cells.Get(2, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(2, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(2, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fj.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fj.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fj.ItemData = new string[] {
+            recordCode1.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode1.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode1.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -464,7 +464,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fj.Items = new string[] {
+            recordCode1.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -494,16 +494,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(2, 1).CellType = fj;
+            this.fp_Record_Sheet1.Cells.Get(2, 1).CellType = recordCode1;
             this.fp_Record_Sheet1.Cells.Get(2, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(2, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(2, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(2, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(2, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(2, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fk.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fk.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fk.Items = new string[] {
+            recordType2.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType2.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -511,13 +511,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(3, 0).CellType = fk;
+            this.fp_Record_Sheet1.Cells.Get(3, 0).CellType = recordType2;
             this.fp_Record_Sheet1.Cells.Get(3, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(3, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(3, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fl.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fl.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fl.ItemData = new string[] {
+            recordCode2.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode2.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode2.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -547,7 +547,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fl.Items = new string[] {
+            recordCode2.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -577,16 +577,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(3, 1).CellType = fl;
+            this.fp_Record_Sheet1.Cells.Get(3, 1).CellType = recordCode2;
             this.fp_Record_Sheet1.Cells.Get(3, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(3, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(3, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(3, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(3, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(3, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fm.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fm.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fm.Items = new string[] {
+            recordType3.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType3.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType3.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -594,13 +594,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(4, 0).CellType = fm;
+            this.fp_Record_Sheet1.Cells.Get(4, 0).CellType = recordType3;
             this.fp_Record_Sheet1.Cells.Get(4, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(4, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(4, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fn.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fn.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fn.ItemData = new string[] {
+            recordCode3.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode3.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode3.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -630,7 +630,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fn.Items = new string[] {
+            recordCode3.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -660,16 +660,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(4, 1).CellType = fn;
+            this.fp_Record_Sheet1.Cells.Get(4, 1).CellType = recordCode3;
             this.fp_Record_Sheet1.Cells.Get(4, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(4, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(4, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(4, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(4, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(4, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fo.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fo.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fo.Items = new string[] {
+            recordType4.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType4.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType4.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -677,13 +677,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(5, 0).CellType = fo;
+            this.fp_Record_Sheet1.Cells.Get(5, 0).CellType = recordType4;
             this.fp_Record_Sheet1.Cells.Get(5, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(5, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(5, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fp.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fp.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fp.ItemData = new string[] {
+            recordCode4.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode4.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode4.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -713,7 +713,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fp.Items = new string[] {
+            recordCode4.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -743,16 +743,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(5, 1).CellType = fp;
+            this.fp_Record_Sheet1.Cells.Get(5, 1).CellType = recordCode4;
             this.fp_Record_Sheet1.Cells.Get(5, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(5, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(5, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(5, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(5, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(5, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fq.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fq.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fq.Items = new string[] {
+            recordType5.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType5.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType5.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -760,13 +760,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(6, 0).CellType = fq;
+            this.fp_Record_Sheet1.Cells.Get(6, 0).CellType = recordType5;
             this.fp_Record_Sheet1.Cells.Get(6, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(6, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(6, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fr.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fr.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fr.ItemData = new string[] {
+            recordCode5.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode5.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode5.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -796,7 +796,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fr.Items = new string[] {
+            recordCode5.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -826,16 +826,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(6, 1).CellType = fr;
+            this.fp_Record_Sheet1.Cells.Get(6, 1).CellType = recordCode5;
             this.fp_Record_Sheet1.Cells.Get(6, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(6, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(6, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(6, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(6, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(6, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fs.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fs.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fs.Items = new string[] {
+            recordType6.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType6.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType6.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -843,13 +843,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(7, 0).CellType = fs;
+            this.fp_Record_Sheet1.Cells.Get(7, 0).CellType = recordType6;
             this.fp_Record_Sheet1.Cells.Get(7, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(7, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(7, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            ft.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            ft.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            ft.ItemData = new string[] {
+            recordCode6.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode6.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode6.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -879,7 +879,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            ft.Items = new string[] {
+            recordCode6.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -909,16 +909,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(7, 1).CellType = ft;
+            this.fp_Record_Sheet1.Cells.Get(7, 1).CellType = recordCode6;
             this.fp_Record_Sheet1.Cells.Get(7, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(7, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(7, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(7, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(7, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(7, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fu.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fu.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fu.Items = new string[] {
+            recordType7.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType7.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType7.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -926,13 +926,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(8, 0).CellType = fu;
+            this.fp_Record_Sheet1.Cells.Get(8, 0).CellType = recordType7;
             this.fp_Record_Sheet1.Cells.Get(8, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(8, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(8, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fv.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fv.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fv.ItemData = new string[] {
+            recordCode7.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode7.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode7.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -962,7 +962,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fv.Items = new string[] {
+            recordCode7.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -992,16 +992,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(8, 1).CellType = fv;
+            this.fp_Record_Sheet1.Cells.Get(8, 1).CellType = recordCode7;
             this.fp_Record_Sheet1.Cells.Get(8, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(8, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(8, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(8, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(8, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(8, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fw.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fw.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fw.Items = new string[] {
+            recordType8.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType8.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType8.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -1009,13 +1009,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(9, 0).CellType = fw;
+            this.fp_Record_Sheet1.Cells.Get(9, 0).CellType = recordType8;
             this.fp_Record_Sheet1.Cells.Get(9, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(9, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(9, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fx.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fx.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fx.ItemData = new string[] {
+            recordCode8.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode8.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode8.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -1045,7 +1045,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fx.Items = new string[] {
+            recordCode8.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -1075,16 +1075,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(9, 1).CellType = fx;
+            this.fp_Record_Sheet1.Cells.Get(9, 1).CellType = recordCode8;
             this.fp_Record_Sheet1.Cells.Get(9, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(9, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(9, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(9, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(9, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(9, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fy.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fy.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            fy.Items = new string[] {
+            recordType9.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType9.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType9.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -1092,13 +1092,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(10, 0).CellType = fy;
+            this.fp_Record_Sheet1.Cells.Get(10, 0).CellType = recordType9;
             this.fp_Record_Sheet1.Cells.Get(10, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(10, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(10, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            fz.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            fz.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            fz.ItemData = new string[] {
+            recordCode9.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode9.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode9.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -1128,7 +1128,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            fz.Items = new string[] {
+            recordCode9.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -1158,16 +1158,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(10, 1).CellType = fz;
+            this.fp_Record_Sheet1.Cells.Get(10, 1).CellType = recordCode9;
             this.fp_Record_Sheet1.Cells.Get(10, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(10, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(10, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(10, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(10, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(10, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            ga.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            ga.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            ga.Items = new string[] {
+            recordType10.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType10.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType10.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -1175,13 +1175,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(11, 0).CellType = ga;
+            this.fp_Record_Sheet1.Cells.Get(11, 0).CellType = recordType10;
             this.fp_Record_Sheet1.Cells.Get(11, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(11, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(11, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            gb.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            gb.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            gb.ItemData = new string[] {
+            recordCode10.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode10.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode10.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -1211,7 +1211,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            gb.Items = new string[] {
+            recordCode10.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -1241,16 +1241,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(11, 1).CellType = gb;
+            this.fp_Record_Sheet1.Cells.Get(11, 1).CellType = recordCode10;
             this.fp_Record_Sheet1.Cells.Get(11, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(11, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(11, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(11, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(11, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(11, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            gc.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            gc.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            gc.Items = new string[] {
+            recordType11.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType11.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType11.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -1258,13 +1258,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(12, 0).CellType = gc;
+            this.fp_Record_Sheet1.Cells.Get(12, 0).CellType = recordType11;
             this.fp_Record_Sheet1.Cells.Get(12, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(12, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(12, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            gd.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            gd.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            gd.ItemData = new string[] {
+            recordCode11.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode11.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode11.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -1294,7 +1294,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            gd.Items = new string[] {
+            recordCode11.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -1324,16 +1324,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(12, 1).CellType = gd;
+            this.fp_Record_Sheet1.Cells.Get(12, 1).CellType = recordCode11;
             this.fp_Record_Sheet1.Cells.Get(12, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(12, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(12, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(12, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(12, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(12, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            ge.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            ge.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            ge.Items = new string[] {
+            recordType12.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType12.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType12.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -1341,13 +1341,13 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(13, 0).CellType = ge;
+            this.fp_Record_Sheet1.Cells.Get(13, 0).CellType = recordType12;
             this.fp_Record_Sheet1.Cells.Get(13, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(13, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(13, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            gf.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            gf.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
-            gf.ItemData = new string[] {
+            recordCode12.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordCode12.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.ItemData;
+            recordCode12.ItemData = new string[] {
         "0",
         "1",
         "2",
@@ -1377,7 +1377,7 @@ namespace LORDELOR
         "42",
         "43",
         "44"};
-            gf.Items = new string[] {
+            recordCode12.Items = new string[] {
         "UaH",
         "UaL",
         "UbH",
@@ -1407,16 +1407,16 @@ namespace LORDELOR
         "PFL",
         "缺相",
         "电压相序"};
-            this.fp_Record_Sheet1.Cells.Get(13, 1).CellType = gf;
+            this.fp_Record_Sheet1.Cells.Get(13, 1).CellType = recordCode12;
             this.fp_Record_Sheet1.Cells.Get(13, 1).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(13, 1).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(13, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(13, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(13, 3).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(13, 3).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
-            gg.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
-            gg.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
-            gg.Items = new string[] {
+            recordType13.ButtonAlign = FarPoint.Win.ButtonAlign.Right;
+            recordType13.EditorValue = FarPoint.Win.Spread.CellType.EditorValue.Index;
+            recordType13.Items = new string[] {
         "无",
         "上下电事件",
         "报警开始事件",
@@ -1424,7 +1424,7 @@ namespace LORDELOR
         "DI事件",
         "DO事件",
         "仪表操作事件"};
-            this.fp_Record_Sheet1.Cells.Get(14, 0).CellType = gg;
+            this.fp_Record_Sheet1.Cells.Get(14, 0).CellType = recordType13;
             this.fp_Record_Sheet1.Cells.Get(14, 0).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
             this.fp_Record_Sheet1.Cells.Get(14, 0).Value = -1;
             this.fp_Record_Sheet1.Cells.Get(14, 0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;

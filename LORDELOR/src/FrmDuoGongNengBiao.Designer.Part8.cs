@@ -17,11 +17,11 @@ namespace LORDELOR
         private void InitializeComponentPart8()
         {
             CultureInfo de = new CultureInfo("zh-CN", false);
-            ComboBoxCellType df = new ComboBoxCellType();
-            ComboBoxCellType dg = new ComboBoxCellType();
-            ComboBoxCellType dh = new ComboBoxCellType();
-            ComboBoxCellType di = new ComboBoxCellType();
-            ComboBoxCellType dj = new ComboBoxCellType();
+            ComboBoxCellType freezeGroup1Item1 = new ComboBoxCellType();
+            ComboBoxCellType freezeGroup2Item1 = new ComboBoxCellType();
+            ComboBoxCellType freezeGroup3Item1 = new ComboBoxCellType();
+            ComboBoxCellType freezeGroup1Item2 = new ComboBoxCellType();
+            ComboBoxCellType freezeGroup2Item2 = new ComboBoxCellType();
             this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
@@ -438,67 +438,67 @@ namespace LORDELOR
             this.fp_FreezeData_Sheet1.ColumnCount = 6;
             this.fp_FreezeData_Sheet1.ColumnHeader.RowCount = 2;
             this.fp_FreezeData_Sheet1.RowCount = 0x13;
-            df.ButtonAlign = ButtonAlign.Right;
-            df.EditorValue = EditorValue.Index;
-            df.Items = new string[] { 
+            freezeGroup1Item1.ButtonAlign = ButtonAlign.Right;
+            freezeGroup1Item1.EditorValue = EditorValue.Index;
+            freezeGroup1Item1.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
                 "20:S", "21:PFa", "22:PFb", "23:PFc", "24:PF", "25:F", "26:In"
              };
-            this.fp_FreezeData_Sheet1.Cells.Get(0, 0).CellType = df;
+            this.fp_FreezeData_Sheet1.Cells.Get(0, 0).CellType = freezeGroup1Item1;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 0).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 0).Value = -1;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 1).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 1).VerticalAlignment = CellVerticalAlignment.Center;
-            dg.ButtonAlign = ButtonAlign.Right;
-            dg.EditorValue = EditorValue.Index;
-            dg.Items = new string[] { 
+            freezeGroup2Item1.ButtonAlign = ButtonAlign.Right;
+            freezeGroup2Item1.EditorValue = EditorValue.Index;
+            freezeGroup2Item1.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
                 "20:S", "21:PFa", "22:PFb", "23:PFc", "24:PF", "25:F", "26:In"
              };
-            this.fp_FreezeData_Sheet1.Cells.Get(0, 2).CellType = dg;
+            this.fp_FreezeData_Sheet1.Cells.Get(0, 2).CellType = freezeGroup2Item1;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 2).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 2).Value = -1;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 2).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 3).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 3).VerticalAlignment = CellVerticalAlignment.Center;
-            dh.ButtonAlign = ButtonAlign.Right;
-            dh.EditorValue = EditorValue.String;
-            dh.Items = new string[] { 
+            freezeGroup3Item1.ButtonAlign = ButtonAlign.Right;
+            freezeGroup3Item1.EditorValue = EditorValue.String;
+            freezeGroup3Item1.Items = new string[] { 
                 "0:正向有功电能-Ep+", "1:反向有功电能-Ep-", "2:正向无功电能-Eq+", "3:反向无功电能-Eq-", "4:视在电能-Es", "5:第一象限无功电能", "6:第二象限无功电能", "7:第三象限无功电能", "8:第四象限无功电能", "9:L1正向有功电能", 
                 "10:L2正向有功电能", "11:L3正向有功电能", "12:L1反向有功电能", "13:L2反向有功电能", "14:L3反向有功电能", "15:L1正向无功电能", "16:L2正向无功电能", "17:L3正向无功电能", "18:L1反向无功电能", "19:L2反向无功电能", 
                 "20:L3反向无功电能"
              };
-            this.fp_FreezeData_Sheet1.Cells.Get(0, 4).CellType = dh;
+            this.fp_FreezeData_Sheet1.Cells.Get(0, 4).CellType = freezeGroup3Item1;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 4).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 4).Locked = true;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 4).Value = -1;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 4).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 5).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(0, 5).VerticalAlignment = CellVerticalAlignment.Center;
-            di.ButtonAlign = ButtonAlign.Right;
-            di.EditorValue = EditorValue.Index;
-            di.Items = new string[] { 
+            freezeGroup1Item2.ButtonAlign = ButtonAlign.Right;
+            freezeGroup1Item2.EditorValue = EditorValue.Index;
+            freezeGroup1Item2.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
                 "20:S", "21:PFa", "22:PFb", "23:PFc", "24:PF", "25:F", "26:In"
              };
-            this.fp_FreezeData_Sheet1.Cells.Get(1, 0).CellType = di;
+            this.fp_FreezeData_Sheet1.Cells.Get(1, 0).CellType = freezeGroup1Item2;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 0).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 0).Value = -1;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 1).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 1).VerticalAlignment = CellVerticalAlignment.Center;
-            dj.ButtonAlign = ButtonAlign.Right;
-            dj.EditorValue = EditorValue.Index;
-            dj.Items = new string[] { 
+            freezeGroup2Item2.ButtonAlign = ButtonAlign.Right;
+            freezeGroup2Item2.EditorValue = EditorValue.Index;
+            freezeGroup2Item2.Items = new string[] { 
                 "0:Va", "1:Vb", "2:Vc", "3:Vab", "4:Vbc", "5:Vca", "6:Ia", "7:Ib", "8:Ic", "9:Pa", 
                 "10:Pb", "11:Pc", "12:P", "13:Qa", "14:Qb", "15:Qc", "16:Q", "17:Sa", "18:Sb", "19:Sc", 
                 "20:S", "21:PFa", "22:PFb", "23:PFc", "24:PF", "25:F", "26:In"
              };
-            this.fp_FreezeData_Sheet1.Cells.Get(1, 2).CellType = dj;
+            this.fp_FreezeData_Sheet1.Cells.Get(1, 2).CellType = freezeGroup2Item2;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 2).HorizontalAlignment = CellHorizontalAlignment.Left;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 2).Value = -1;
             this.fp_FreezeData_Sheet1.Cells.Get(1, 2).VerticalAlignment = CellVerticalAlignment.Center;
