@@ -16,13 +16,13 @@ namespace LORDELOR
     {
         private void InitializeComponentPart8()
         {
-            CultureInfo de = new CultureInfo("zh-CN", false);
+            CultureInfo currentCulture = new CultureInfo("zh-CN", false);
             ComboBoxCellType freezeGroup1Item1 = new ComboBoxCellType();
             ComboBoxCellType freezeGroup2Item1 = new ComboBoxCellType();
             ComboBoxCellType freezeGroup3Item1 = new ComboBoxCellType();
             ComboBoxCellType freezeGroup1Item2 = new ComboBoxCellType();
             ComboBoxCellType freezeGroup2Item2 = new ComboBoxCellType();
-            this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(10, 0).ParseFormatString = "n";
@@ -30,7 +30,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(10, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(10, 1).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(10, 1).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(10, 1).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(10, 1).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 1).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 1).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(10, 1).ParseFormatString = "n";
@@ -38,7 +38,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(10, 1).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(10, 2).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(10, 2).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(10, 2).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(10, 2).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 2).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 2).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(10, 2).ParseFormatString = "n";
@@ -48,7 +48,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(10, 3).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(10, 4).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(10, 4).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(10, 4).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(10, 4).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 4).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 4).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(10, 4).ParseFormatString = "n";
@@ -56,7 +56,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(10, 4).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(10, 5).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(10, 5).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(10, 5).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(10, 5).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 5).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 5).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(10, 5).ParseFormatString = "n";
@@ -64,7 +64,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(10, 5).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(10, 6).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(10, 6).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(10, 6).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(10, 6).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 6).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(10, 6).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(10, 6).ParseFormatString = "n";
@@ -90,7 +90,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(11, 7).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(12, 0).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(12, 0).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(12, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(12, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(12, 0).ParseFormatString = "n";
@@ -98,7 +98,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(12, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(12, 1).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(12, 1).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(12, 1).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(12, 1).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 1).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 1).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(12, 1).ParseFormatString = "n";
@@ -112,7 +112,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(12, 3).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(12, 4).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(12, 4).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(12, 4).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(12, 4).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 4).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 4).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(12, 4).ParseFormatString = "n";
@@ -120,7 +120,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(12, 4).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(12, 5).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(12, 5).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(12, 5).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(12, 5).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 5).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(12, 5).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(12, 5).ParseFormatString = "n";
@@ -150,7 +150,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(13, 7).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(14, 0).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(14, 0).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(14, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(14, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(14, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(14, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(14, 0).ParseFormatString = "n";
@@ -174,7 +174,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(15, 7).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(16, 0).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(16, 0).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(16, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(16, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(16, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(16, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(16, 0).ParseFormatString = "n";
@@ -182,7 +182,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(16, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(16, 1).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(16, 1).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(16, 1).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(16, 1).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(16, 1).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(16, 1).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(16, 1).ParseFormatString = "n";
@@ -206,7 +206,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(17, 7).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(18, 0).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(18, 0).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(18, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(18, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(18, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(18, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(18, 0).ParseFormatString = "n";
@@ -214,7 +214,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(18, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(18, 1).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(18, 1).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(18, 1).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(18, 1).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(18, 1).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(18, 1).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(18, 1).ParseFormatString = "n";
@@ -238,7 +238,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(19, 7).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(20, 0).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(20, 0).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(20, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(20, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(20, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(20, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(20, 0).ParseFormatString = "n";
@@ -246,7 +246,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(20, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(20, 1).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(20, 1).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(20, 1).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(20, 1).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(20, 1).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(20, 1).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(20, 1).ParseFormatString = "n";
@@ -270,7 +270,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(21, 7).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(22, 0).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(22, 0).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(22, 0).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(22, 0).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(22, 0).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(22, 0).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(22, 0).ParseFormatString = "n";
@@ -278,7 +278,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(22, 0).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(22, 1).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(22, 1).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(22, 1).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(22, 1).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(22, 1).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(22, 1).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(22, 1).ParseFormatString = "n";
@@ -286,7 +286,7 @@ namespace LORDELOR
             this.fp_Station_Sheet1.Cells.Get(22, 1).VerticalAlignment = CellVerticalAlignment.Center;
             this.fp_Station_Sheet1.Cells.Get(22, 2).BackColor = Color.FromArgb(228, 236, 247);
             this.fp_Station_Sheet1.Cells.Get(22, 2).HorizontalAlignment = CellHorizontalAlignment.Center;
-            this.fp_Station_Sheet1.Cells.Get(22, 2).ParseFormatInfo = ((IFormatProvider)de.NumberFormat.Clone());
+            this.fp_Station_Sheet1.Cells.Get(22, 2).ParseFormatInfo = ((IFormatProvider)currentCulture.NumberFormat.Clone());
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(22, 2).ParseFormatInfo).NumberDecimalDigits = 0;
             ((NumberFormatInfo)this.fp_Station_Sheet1.Cells.Get(22, 2).ParseFormatInfo).NumberGroupSizes = new int[1];
             this.fp_Station_Sheet1.Cells.Get(22, 2).ParseFormatString = "n";

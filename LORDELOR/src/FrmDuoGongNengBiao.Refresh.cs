@@ -27,69 +27,69 @@
                     {
                         case "basic":
                             // One float is decoded per 4 bytes, and any leftover bytes are
-                            // ignored. The indexes below reach fb[31], so valuesBasic must hold at
+                            // ignored. The indexes below reach fBasic[31], so valuesBasic must hold at
                             // least 128 bytes.
-                            float[] fb = new float[valuesBasic.Length / 4];
-                            for (int i = 0; i < fb.Length; i++)
-                                fb[i] = BaseData.BaseData.ByteToFloatInverse(valuesBasic, i * 4);
+                            float[] fBasic = new float[valuesBasic.Length / 4];
+                            for (int i = 0; i < fBasic.Length; i++)
+                                fBasic[i] = BaseData.BaseData.ByteToFloatInverse(valuesBasic, i * 4);
                             for (int i = 0; i < 3; i++)
                             {
-                                fp_Basic.Sheets[0].Cells[0, i].Value = fb[i].ToString("f1");
-                                fp_Basic.Sheets[0].Cells[1, i].Value = fb[i + 3].ToString("f1");
-                                fp_Basic.Sheets[0].Cells[2, i].Value = fb[i + 6].ToString("f3");
-                                fp_Basic.Sheets[0].Cells[5, i].Value = fb[i + 26].ToString("f3");
-                                fp_Basic.Sheets[0].Cells[6, i].Value = fb[i + 29].ToString("f3");
+                                fp_Basic.Sheets[0].Cells[0, i].Value = fBasic[i].ToString("f1");
+                                fp_Basic.Sheets[0].Cells[1, i].Value = fBasic[i + 3].ToString("f1");
+                                fp_Basic.Sheets[0].Cells[2, i].Value = fBasic[i + 6].ToString("f3");
+                                fp_Basic.Sheets[0].Cells[5, i].Value = fBasic[i + 26].ToString("f3");
+                                fp_Basic.Sheets[0].Cells[6, i].Value = fBasic[i + 29].ToString("f3");
                             }
                             for (int i = 0; i < 4; i++)
                             {
-                                fp_Basic.Sheets[0].Cells[3, i].Value = fb[i + 9].ToString("f3");
-                                fp_Basic.Sheets[0].Cells[4, i].Value = fb[i + 13].ToString("f3");
+                                fp_Basic.Sheets[0].Cells[3, i].Value = fBasic[i + 9].ToString("f3");
+                                fp_Basic.Sheets[0].Cells[4, i].Value = fBasic[i + 13].ToString("f3");
                             }
-                            fp_Basic.Sheets[0].Cells[5, 3].Value = fb[17].ToString("f3");
-                            fp_Basic.Sheets[0].Cells[6, 3].Value = fb[18].ToString("f3");
+                            fp_Basic.Sheets[0].Cells[5, 3].Value = fBasic[17].ToString("f3");
+                            fp_Basic.Sheets[0].Cells[6, 3].Value = fBasic[18].ToString("f3");
 
-                            fp_Basic.Sheets[0].Cells[2, 3].Value = fb[25].ToString("f3");
-                            fp_Basic.Sheets[0].Cells[7, 0].Value = fb[19].ToString("f2");
+                            fp_Basic.Sheets[0].Cells[2, 3].Value = fBasic[25].ToString("f3");
+                            fp_Basic.Sheets[0].Cells[7, 0].Value = fBasic[19].ToString("f2");
                             break;
                         case "Energy":
                         // Both the Energy and EnergyT nodes land here, and both grids are filled
                         // from the float and the int64 energy buffers together.
                         case "EnergyT"://也触发这里,因为电能i64
-                            float[] fa = new float[valuesEnergyT.Length / 4];
-                            for (int i = 0; i < fa.Length; i++)
-                                fa[i] = BaseData.BaseData.ByteToFloatInverse(valuesEnergyT, i * 4);
+                            float[] fEnergyT = new float[valuesEnergyT.Length / 4];
+                            for (int i = 0; i < fEnergyT.Length; i++)
+                                fEnergyT[i] = BaseData.BaseData.ByteToFloatInverse(valuesEnergyT, i * 4);
 
                             for (int i = 0; i < 4; i++)
                             {
-                                fp_Energy.Sheets[0].Cells[0, i].Value = fa[i].ToString("f3");
-                                fp_Energy.Sheets[0].Cells[7, i].Value = fa[i + 15].ToString("f3");
+                                fp_Energy.Sheets[0].Cells[0, i].Value = fEnergyT[i].ToString("f3");
+                                fp_Energy.Sheets[0].Cells[7, i].Value = fEnergyT[i + 15].ToString("f3");
                             }
-                            fp_Energy.Sheets[0].Cells[5, 0].Value = fa[13].ToString("f3");
+                            fp_Energy.Sheets[0].Cells[5, 0].Value = fEnergyT[13].ToString("f3");
                             for (int i = 0; i < 3; i++)
                             {
-                                fp_Energy.Sheets[0].Cells[i + 1, 0].Value = fa[(19 + i)].ToString("f3");
-                                fp_Energy.Sheets[0].Cells[i + 1, 1].Value = fa[(22 + i)].ToString("f3");
-                                fp_Energy.Sheets[0].Cells[i + 1, 2].Value = fa[(25 + i)].ToString("f3");
-                                fp_Energy.Sheets[0].Cells[i + 1, 3].Value = fa[(28 + i)].ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1, 0].Value = fEnergyT[(19 + i)].ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1, 1].Value = fEnergyT[(22 + i)].ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1, 2].Value = fEnergyT[(25 + i)].ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1, 3].Value = fEnergyT[(28 + i)].ToString("f3");
                             }
 
                             // The int64 energy counters are divided by 1000 to give three
                             // decimals. Example: a raw value of 123456 shows as "123.456".
-                            long[] il = new long[valuesEnergyTint64.Length / 8];
-                            for (int i = 0; i < il.Length; i++)
-                                il[i] = BaseData.BaseData.ByteToInt64(valuesEnergyTint64, i * 8);
+                            long[] lEnergyT = new long[valuesEnergyTint64.Length / 8];
+                            for (int i = 0; i < lEnergyT.Length; i++)
+                                lEnergyT[i] = BaseData.BaseData.ByteToInt64(valuesEnergyTint64, i * 8);
                             for (int i = 0; i < 4; i++)
                             {
-                                fp_Energy.Sheets[0].Cells[10, i].Value = ((double)il[i] * 0.001).ToString("f3");
-                                fp_Energy.Sheets[0].Cells[17, i].Value = ((double)il[i + 6] * 0.001).ToString("f3");
+                                fp_Energy.Sheets[0].Cells[10, i].Value = ((double)lEnergyT[i] * 0.001).ToString("f3");
+                                fp_Energy.Sheets[0].Cells[17, i].Value = ((double)lEnergyT[i + 6] * 0.001).ToString("f3");
                             }
-                            fp_Energy.Sheets[0].Cells[15, 0].Value = ((double)il[4] * 0.001).ToString("f3");
+                            fp_Energy.Sheets[0].Cells[15, 0].Value = ((double)lEnergyT[4] * 0.001).ToString("f3");
                             for (int i = 0; i < 3; i++)
                             {
-                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 0].Value = ((double)il[(10 + i)] * 0.001).ToString("f3");
-                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 1].Value = ((double)il[(13 + i)] * 0.001).ToString("f3");
-                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 2].Value = ((double)il[(16 + i)] * 0.001).ToString("f3");
-                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 3].Value = ((double)il[(19 + i)] * 0.001).ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 0].Value = ((double)lEnergyT[(10 + i)] * 0.001).ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 1].Value = ((double)lEnergyT[(13 + i)] * 0.001).ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 2].Value = ((double)lEnergyT[(16 + i)] * 0.001).ToString("f3");
+                                fp_Energy.Sheets[0].Cells[i + 1 + 10, 3].Value = ((double)lEnergyT[(19 + i)] * 0.001).ToString("f3");
                             }
                             break;
                         case "EnergyRate":
@@ -116,23 +116,23 @@
                             fp_Int64EnergyRate.Sheets[0].Cells[14, 0].Value = valuesRate[0];
                             break;
                         case "Extremum":
-                            float[] fe = new float[valuesExtremum.Length / 4];
-                            for (int i = 0; i < fe.Length; i++)
-                                fe[i] = BaseData.BaseData.ByteToFloatInverse(valuesExtremum, i * 4);
+                            float[] fExtremum = new float[valuesExtremum.Length / 4];
+                            for (int i = 0; i < fExtremum.Length; i++)
+                                fExtremum[i] = BaseData.BaseData.ByteToFloatInverse(valuesExtremum, i * 4);
                             for (int i = 0; i < 6; i++)
                             {
-                                fp_Extreme.Sheets[0].Cells[i, 0].Value = fe[i * 2].ToString("f1");
-                                fp_Extreme.Sheets[0].Cells[i, 2].Value = fe[i * 2 + 1].ToString("f1");
+                                fp_Extreme.Sheets[0].Cells[i, 0].Value = fExtremum[i * 2].ToString("f1");
+                                fp_Extreme.Sheets[0].Cells[i, 2].Value = fExtremum[i * 2 + 1].ToString("f1");
                             }
                             for (int i = 0; i < 11; i++)
                             {
-                                fp_Extreme.Sheets[0].Cells[i + 6, 0].Value = fe[i * 2 + 12].ToString("f3");
-                                fp_Extreme.Sheets[0].Cells[i + 6, 2].Value = fe[i * 2 + 1 + 12].ToString("f3");
+                                fp_Extreme.Sheets[0].Cells[i + 6, 0].Value = fExtremum[i * 2 + 12].ToString("f3");
+                                fp_Extreme.Sheets[0].Cells[i + 6, 2].Value = fExtremum[i * 2 + 1 + 12].ToString("f3");
                             }
                             for (int i = 0; i < 7; i++)
                             {
-                                fp_Extreme.Sheets[0].Cells[i + 17, 0].Value = fe[i * 2 + 34].ToString("f2");
-                                fp_Extreme.Sheets[0].Cells[i + 17, 2].Value = fe[i * 2 + 1 + 34].ToString("f2");
+                                fp_Extreme.Sheets[0].Cells[i + 17, 0].Value = fExtremum[i * 2 + 34].ToString("f2");
+                                fp_Extreme.Sheets[0].Cells[i + 17, 2].Value = fExtremum[i * 2 + 1 + 34].ToString("f2");
                             }
 
                             // The timestamp block starts at byte 228, right after the 57 floats
