@@ -406,9 +406,10 @@ namespace LORDELOR
                         // whichever measuring page is selected.
                         ReadBanBen();
                         // This reads treeView_Celiang from the worker thread, not the UI thread.
-                        // If no node is selected, SelectedNode is null and the exception falls
-                        // through to the catch below, which ends polling for good.
-                        switch (this.treeView_Celiang.SelectedNode.Name)
+                        // While a language switch refills the tree no node is selected, and the
+                        // pass reads nothing.
+                        TreeNode node = this.treeView_Celiang.SelectedNode;
+                        switch (node == null ? "" : node.Name)
                         {
                             case "basic":
                                 {

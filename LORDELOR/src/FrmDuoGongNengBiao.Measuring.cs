@@ -255,10 +255,11 @@ namespace LORDELOR
                     if (GlobalClass.mdbs.IsOpen())
                     {
                         ReadBanBen();
-                            // SelectedNode is read from the polling thread, not the UI thread. If
-                            // no node is selected, this throws, the catch shows the message and
-                            // the loop ends.
-                            switch (treeView_Celiang.SelectedNode.Name)
+                            // SelectedNode is read from the polling thread, not the UI thread.
+                            // While a language switch refills the tree no node is selected, and
+                            // the pass reads nothing.
+                            TreeNode node = treeView_Celiang.SelectedNode;
+                            switch (node == null ? "" : node.Name)
                         {
                             case "basic":
                                 if (!GlobalClass.GETorSET(GlobalClass.strIP, GlobalClass.iPort, GlobalClass.strPortName, GlobalClass.iBaudRate,
