@@ -154,6 +154,9 @@ namespace Tests
             ushort[] words = new ushort[4];
             Assert.True(mdbs.SendFc20("1", new[,] { { 1, 0x0006, 2 }, { 1, 0x002E, 2 } }, ref words), mdbs.modbusStatus);
             Assert.Equal(new ushort[] { 0x435C, 0x0000, 0x449A, 0x5000 }, words);
+            short[] signed = new short[2];
+            Assert.True(mdbs.SendFc20("1", new[,] { { 1, 0x0006, 2 } }, ref signed), mdbs.modbusStatus);
+            Assert.Equal(new short[] { 0x435C, 0x0000 }, signed);
         }
 
         [Fact]

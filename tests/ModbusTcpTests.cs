@@ -109,6 +109,15 @@ namespace Tests
                 Assert.True(tcp.SendFc04("1", "0300", 2, ref values), tcp.modbusStatus);
                 Assert.Equal(ModbusFakeDevice.Frame(0x01, 0x04, 0x03, 0x00, 0x00, 0x02), device.Request);
                 Assert.Equal(new byte[] { 0x43, 0x5C, 0x3F, 0x8C }, values);
+                // The signed and unsigned overloads send function 4 as well.
+                short[] words = new short[2];
+                Assert.True(tcp.SendFc04("1", "0300", 2, ref words), tcp.modbusStatus);
+                Assert.Equal(ModbusFakeDevice.Frame(0x01, 0x04, 0x03, 0x00, 0x00, 0x02), device.Request);
+                Assert.Equal(new short[] { 0x435C, 0x3F8C }, words);
+                ushort[] uwords = new ushort[2];
+                Assert.True(tcp.SendFc04("1", "0300", 2, ref uwords), tcp.modbusStatus);
+                Assert.Equal(ModbusFakeDevice.Frame(0x01, 0x04, 0x03, 0x00, 0x00, 0x02), device.Request);
+                Assert.Equal(new ushort[] { 0x435C, 0x3F8C }, uwords);
                 tcp.Close();
             }
         }
