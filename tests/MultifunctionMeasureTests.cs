@@ -242,16 +242,10 @@ namespace Tests
                 Assert.Equal(ru.ReadValue("Meter", "EE"), Ui.Run(() => Ui.Field<TreeView>(form, "treeView_Celiang").Nodes.Find("Energy", false)[0].Text));
                 Assert.Equal(ru.ReadValue("Meter", "TurnOffSerialPort"), Ui.Text(form, "btn_OpenPort"));
                 Ui.Shows(form, "fp_Basic", "0,0=220.0");
-                // A switch whose texts take over a poll pass to reread: the pass that finds the
-                // measuring tree refilled and nothing selected yet skips, and polling goes on.
+                // The pass that finds the measuring tree refilled and nothing selected yet skips,
+                // and polling goes on.
                 var poll = Ui.Field<System.Threading.Thread>(form, "communicationThread");
-                Ui.Run(() =>
-                {
-                    form.GetType().GetMethod("SetMultiLanguage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
-                    System.Threading.Thread.Sleep(1500);
-                    var tree = Ui.Field<TreeView>(form, "treeView_Celiang");
-                    tree.SelectedNode = tree.Nodes[0];
-                });
+                Ui.SlowLanguageSwitch(form);
                 Ui.NoMessages();
                 Assert.True(poll.IsAlive);
 

@@ -636,15 +636,10 @@ namespace Tests
                 Assert.Equal("8:" + en.ReadValue("Set", "FrequencyExceedingUpperLimit"), Items("fp_DO", 0, 1)[8]);
                 Assert.Equal("basic", Ui.Run(() => F<TreeView>("treeView_Celiang").SelectedNode.Name));
                 Assert.Equal(en.ReadValue("Meter", "TurnOffSerialPort"), Text("btn_OpenPort"));
-                // A switch whose texts take over a poll pass to reread: the pass that finds the
-                // measuring tree refilled and nothing selected yet skips, and polling goes on.
+                // The pass that finds the measuring tree refilled and nothing selected yet skips,
+                // and polling goes on.
                 var poll = F<System.Threading.Thread>("pollThread");
-                Ui.Run(() =>
-                {
-                    form.GetType().GetMethod("SetMultiLanguage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                    System.Threading.Thread.Sleep(1500);
-                    F<TreeView>("treeView_Celiang").SelectedNode = F<TreeView>("treeView_Celiang").Nodes[0];
-                });
+                Ui.SlowLanguageSwitch(form);
                 Ui.NoMessages();
                 Assert.True(poll.IsAlive);
                 Ui.Run(() => F<Button>("btn_OpenPort").PerformClick());

@@ -121,6 +121,21 @@ namespace Tests.Harness
                 .Invoke(form, new object[] { form, e ?? EventArgs.Empty }));
         }
 
+        /// <summary>
+        /// A language switch whose texts take over a poll pass to reread: the form's SetMultiLanguage
+        /// refills the measuring tree, and only 1.5 s later is its first node selected again.
+        /// </summary>
+        public static void SlowLanguageSwitch(Form form)
+        {
+            Run(() =>
+            {
+                form.GetType().GetMethod("SetMultiLanguage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Thread.Sleep(1500);
+                var tree = Field<TreeView>(form, "treeView_Celiang");
+                tree.SelectedNode = tree.Nodes[0];
+            });
+        }
+
         /// <summary>Runs Program.Main on the UI thread, as the program starts, and returns its login.</summary>
         public static Form StartLogin()
         {
